@@ -551,7 +551,4 @@ public partial class GameManager : MonoBehaviour {
 			operationBool = false;
 		}
 	}
-	public void ReputationClose(){
-		Reputation.SetActive (false);
-	}
 }

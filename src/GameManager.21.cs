@@ -1,4 +1,7 @@
 using System.Numerics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 using UnityEngine;
 using RestKit;
 using UnityEngine.UI;

@@ -540,6 +540,11 @@ void changeBg()
   	 	rankingTransperntBox[2].gameObject.SetActive(true);
   	 }
   	 
+  	 /// <summary>
+  	 /// Raised by share(); the platform's share service subscribes to it.
+  	 /// </summary>
+  	 public event System.Action ScreenshotFinishedSaving;
+
   	 public void share()
   	 {
   	  // The shared screenshot event is raised before the highlight moves. Anything subscribed to

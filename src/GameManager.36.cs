@@ -1,63 +1,13 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Numerics;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 
 using UnityEngine.Advertisements;
 
 public partial class GameManager : MonoBehaviour
 {
-	public GameObject Reputation;
-	public GameObject Territory;
-	public GameObject Operations;
-	public GameObject customization;
-	public GameObject store;
-	public GameObject inlinewebView;
-
-
-	public GameObject ClaimGift;
-	public GameObject fbi;
-	public GameObject farm ;
-	public GameObject MagicBallPopUp;
-	public GameObject autoclickerPopUp;
-	public GameObject farmUnlockpopup;
-	public GameObject fbiGreen;
-	public GameObject fbiRed;
-	public GameObject fbiclaimReward;
-	public GameObject tutorial;
-	public GameObject tutorial1;
-	public GameObject tutorial2;
-	public GameObject tutoria3;
-	public GameObject QuitApplication;
-	public GameObject bongPrestiage;
-	public GameObject presstigePopUP;
-	public GameObject moreGamesPopup;
-	public GameObject noAdsPopupsingle;
-	public GameObject noAdsPopup;
-	public GameObject prestigeCompletePopup;
-	public GameObject bongmenupopup;
-
-	public UILabel bongTotalValueLabel;
-	public UILabel prestigelevelLabelflower;
-	public UILabel bongmenupicevalue;
-
-	public GameObject[] PrestigepriceObjects;
-
-	public UILabel[] territoriesLevel;
-	public UILabel[] territoriesPrice;
-	public UILabel[] OperationsPrice;
-	public UILabel[] PrestigeLevelPercent;
-	public UILabel[] PrestigePrice;
-	public UISprite[] PrestigeTransperntBox;
-	public UISprite[] PrestigeBar;
-
-
-	bool bongMenu1Bool;
-	bool bongMenu2Bool;
-	bool bongMenu3Bool;
-	bool bongMenu4Bool;
-	bool bongMenu5Bool;
-	bool bongMenu6Bool;
-	bool bongMenu7Bool;
 
 
 	/// <summary>

@@ -4,29 +4,6 @@ using UnityEngine;
 
 public partial class GameManager : MonoBehaviour
 {
-	public GameObject storePopUp;
-
-	public GameObject missionPopup;
-
-	private BigInteger mynumber;
-
-	private int gamescore;
-
-	public UILabel gameScoreLabel;
-
-	public UILabel missionPopupLabel;
-
-	public UILabel[] reputationLevel;
-
-	public UILabel[] reputationPrice;
-
-	public UILabel[] reputationBenifit;
-
-	public UISprite[] reputationTransperntBox;
-
-	public UISprite[] reputationLock;
-
-	private string mission11task3;
 
 	/// <summary>
 	/// Buys the next level of reputation slot 9 once slot 9 is unlocked. The saved "BagmanClick"

@@ -5,19 +5,9 @@ using System.Numerics;
 /// Both helpers decide everything from the character count of the input string and never parse its
 /// numeric value, so callers must pass plain digits with no sign, spaces or separators.
 /// </summary>
-public class GameManager : MonoBehaviour
+public partial class GameManager : MonoBehaviour
 {
    
-   /// <summary>
-   /// Holds the length of the last string given to CalculationBelow. It is overwritten on every
-   /// call and only read within that same call.
-   /// </summary>
-   private BigInteger calculatedvalueBelow;
-   /// <summary>
-   /// Holds the length of the last string given to Calculations. Like the field above, it is
-   /// overwritten on each call and only read inside that call.
-   /// </summary>
-   private BigInteger calculatedvalue;
 
  
     /// <summary>

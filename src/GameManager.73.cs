@@ -2,6 +2,8 @@ using UnityEngine;
 using System;
 using UnityEngine.UI;
 using System.Numerics;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 using UnityEngine.Advertisements;
 using Prime31;
 

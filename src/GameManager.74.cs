@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using UnityEngine;
 
 using System.Numerics;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 
 
 using UnityEngine.SceneManagement;

@@ -8,6 +8,9 @@ using UnityEngine.Advertisements;
 #endif
 using P31RestKit;
 using System.Numerics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.Rendering;
 public partial class GameManager : MonoBehaviour
@@ -981,5 +984,15 @@ public partial class GameManager : MonoBehaviour
 
 		
 	StartCoroutine(UICenterOnChildfunction());
+	}
+
+	/// <summary>
+	/// Lets the list centre on the player's row, which the callers switch on, for a second, then
+	/// switches the centring off so the list scrolls freely again.
+	/// </summary>
+	System.Collections.IEnumerator UICenterOnChildfunction()
+	{
+		yield return new WaitForSeconds(1f);
+		LeaderBoardObjects[60].transform.GetComponent<UICenterOnChild>().enabled = false;
 	}
 }
