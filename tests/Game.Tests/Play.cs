@@ -35,10 +35,15 @@ public abstract class Play : IDisposable
         Assert.Empty(Engine.errors);
     }
 
-    /// <summary>A fresh save that has been through the tutorial.</summary>
+    /// <summary>Plays through the tutorial (three taps on the packet), then empties the score again.</summary>
     protected void SkipTutorial()
     {
-        Type("tutorialCloseClick", "tutorial1CloseClick", "tutorial2CloseClick", "tutoria3CloseClick");
+        Type("tutorialCloseClick", "touch WeedPacket", "wait 2", "touch WeedPacket", "wait 2", "touch WeedPacket", "wait 2");
+        Assert.True(game.tutorial1.activeSelf);
+        Type("tutorial1CloseClick", "tutorial2CloseClick");
+        Assert.Equal(1, PlayerPrefs.GetInt("didtutorialfinish"));
+        foreach (string key in new[] { "gamescore", "FBIscore", "levelindicate" })
+            PlayerPrefs.SetString(key, "0");
     }
 
     protected void Restart()
