@@ -46,7 +46,7 @@ public partial class GameManager : MonoBehaviour {
                     BigInteger reputationPricePre = (BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5")) * 2);
                     PlayerPrefs.SetString("reputationPrice5", reputationPricePre.ToString());
                     reputationPrice[5].text = Calculations(PlayerPrefs.GetString("reputationPrice5"));
-                    PlayerPrefs.SetString("reputationBenifit5", "20OK");
+                    PlayerPrefs.SetString("reputationBenifit5", "200K");
                     // The benefit text gets a suffix depending on "bongBarValue0": 4 adds 20 %, 3
                     // adds 15 %, 2 adds 10 %, 1 adds 5 %, any other value adds no percentage. A
                     // benefit string containing "Completed" is always shown as just "Completed".

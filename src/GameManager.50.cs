@@ -178,7 +178,7 @@ public partial class GameManager : MonoBehaviour
                     BigInteger repPrice12 = BigInteger.Divide(repPrice12Tem, BigInteger.Parse("10"));
                     PlayerPrefs.SetString("reputationPrice12", repPrice12.ToString());
                     reputationPrice[12].text = Calculations(PlayerPrefs.GetString("reputationPrice12"));
-                    PlayerPrefs.SetString("reputationBenifit12", "5KB");
+                    PlayerPrefs.SetString("reputationBenifit12", "5T");
 
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)
                     {
