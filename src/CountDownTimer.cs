@@ -93,8 +93,9 @@ public class CountDownTimer : MonoBehaviour
 
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) > System.Numerics.BigInteger.Parse("0") && System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) > System.Numerics.BigInteger.Parse("0"))
         {
-            // Every 3600 foreground ticks add totalhrs/60, e.g. 600/60 = 10, plus any bonus.
-            if (counterValue >= 3600)
+            // Every 60 foreground ticks, a minute, add totalhrs/60, e.g. 600/60 = 10, plus any
+            // bonus: totalhrs an hour, the rate that time away and the farm label use.
+            if (counterValue >= 60)
             {
 
                 // tempmynumber3 keeps its last value while bongBarValue2 is zero. At 20%,

@@ -163,7 +163,17 @@ namespace UnityEngine
 
     public class Behaviour : Component
     {
-        public bool enabled { get; set; } = true;
+        bool on = true;
+
+        public bool enabled
+        {
+            get { return on; }
+            set
+            {
+                on = value;
+                Engine.Changed();
+            }
+        }
     }
 
     public class MonoBehaviour : Behaviour
