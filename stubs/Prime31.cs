@@ -147,7 +147,7 @@ namespace Prime31
             bool ready = isRewardBasedAdReady();
             Console.WriteLine("admob: rewarded ad " + (ready ? "watched" : "failed"));
             if (ready)
-                rewardBasedAdRewardedUserEvent?.Invoke("reward", 1f);
+                UnityEngine.Engine.Later(() => rewardBasedAdRewardedUserEvent?.Invoke("reward", 1f));
         }
     }
 

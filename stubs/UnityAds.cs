@@ -1,6 +1,8 @@
-// Stand-in for Unity Ads. An ad is shown by reporting it watched to the end; whether Unity Ads has
-// one ready is the setting ADS_READY (a comma list of unityads, admob, ironsource; default unityads).
+// Stand-in for Unity Ads. An ad is shown by reporting it watched to the end when it closes, in the
+// next frame. Whether Unity Ads has one ready is the setting ADS_READY (a comma list of unityads,
+// admob, ironsource; default unityads).
 using System;
+using UnityEngine;
 
 namespace UnityEngine.Advertisements
 {
@@ -47,7 +49,8 @@ namespace UnityEngine.Advertisements
         {
             bool ready = IsReady(placementId);
             Console.WriteLine("unity ads: " + placementId + (ready ? " watched" : " failed"));
-            showOptions?.resultCallback?.Invoke(ready ? ShowResult.Finished : ShowResult.Failed);
+            if (showOptions?.resultCallback != null)
+                Engine.Later(() => showOptions.resultCallback(ready ? ShowResult.Finished : ShowResult.Failed));
         }
     }
 }
