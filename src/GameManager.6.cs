@@ -117,27 +117,27 @@ public partial class GameManager : MonoBehaviour
 			{
 				if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("0") && BigInteger.Parse(PlayerPrefs.GetString("gamescore")) <= BigInteger.Parse("20000000000"))
 				{
-					cashboost = BigInteger.Parse("2000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+					cashboost = BigInteger.Parse("1000000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
 					PlayerPrefs.SetString("gamescore", cashboost.ToString());
 				}
 				else if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) > BigInteger.Parse("20000000000") && BigInteger.Parse(PlayerPrefs.GetString("gamescore")) <= BigInteger.Parse("20000000000000000"))
 				{
-					cashboost = BigInteger.Parse("200000000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+					cashboost = BigInteger.Parse("1000000000000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
 					PlayerPrefs.SetString("gamescore", cashboost.ToString());
 				}
 				else if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) > BigInteger.Parse("20000000000000000") && BigInteger.Parse(PlayerPrefs.GetString("gamescore")) <= BigInteger.Parse("20000000000000000000000"))
 				{
-					cashboost = BigInteger.Parse("200000000000000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+					cashboost = BigInteger.Parse("100000000000000000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
 					PlayerPrefs.SetString("gamescore", cashboost.ToString());
 				}
 				else if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) > BigInteger.Parse("20000000000000000000000") && BigInteger.Parse(PlayerPrefs.GetString("gamescore")) <= BigInteger.Parse("20000000000000000000000000000"))
 				{
-					cashboost = BigInteger.Parse("200000000000000000000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+					cashboost = BigInteger.Parse("100000000000000000000000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
 					PlayerPrefs.SetString("gamescore", cashboost.ToString());
 				}
 				else if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) > BigInteger.Parse("20000000000000000000000000000"))
 				{
-					cashboost = BigInteger.Parse("200000000000000000000000000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+					cashboost = BigInteger.Parse("100000000000000000000000000000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
 					PlayerPrefs.SetString("gamescore", cashboost.ToString());
 				}
 				if (PlayerPrefs.GetString("gamescore").Length <= 6)

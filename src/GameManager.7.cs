@@ -225,7 +225,7 @@ public partial class GameManager : MonoBehaviour {
         Prime31.IAP.restoreCompletedTransactions((productId) =>
         {
             Debug.Log("restored purchased product: " + productId);
-            if (productId.Contains("unlockallaccessoriesweedboss"))
+            if (productId == "unlockallaccessories")
             {
                 for (int i = 1; i < 31; i++)
                     PlayerPrefs.SetInt("currentlevel" + i, 1);
@@ -240,29 +240,29 @@ public partial class GameManager : MonoBehaviour {
                 commonClaimReward();
 
             }
-            if (productId.Contains("com.vallavex.makeitrainweed.removeads"))
+            if (productId == "removeads")
             {
                 PlayerPrefs.SetInt("purchasednoads", 1);
                 AdMob.destroyBanner();
             }
-            if (productId.Contains("autoclickerlifeweedboss"))
+            if (productId == "autoclickerlife")
             {
                 PlayerPrefs.SetInt("autoclickerlifeonce", 1);
                 PlayerPrefs.SetInt("autoclickerlifeon", 1);
             }
-            if (productId.Contains("starterpackweedboss"))
+            if (productId == "starterpack")
             {
                 PlayerPrefs.SetInt("purchasednoads", 1);
                 AdMob.destroyBanner();
             }
-            if (productId.Contains("bestdealpackweedboss"))
+            if (productId == "bestdealpack")
             {
                 PlayerPrefs.SetInt("autoclickerlifeonce", 1);
                 PlayerPrefs.SetInt("autoclickerlifeon", 1);
                 PlayerPrefs.SetInt("purchasednoads", 1);
                 AdMob.destroyBanner();
             }
-            if (productId.Contains("ultrastarterpackweedbossbf"))
+            if (productId == "starterpackweedboss3")
             {
                 PlayerPrefs.SetInt("purchasednoads", 1);
                 AdMob.destroyBanner();
@@ -274,7 +274,7 @@ public partial class GameManager : MonoBehaviour {
                 PlayerPrefs.SetInt("purchasednoads", 1);
                 AdMob.destroyBanner();
             }
-            if (productId.Contains("ultradoubledealweedbossbf"))
+            if (productId == "bestdealpackweedboss3")
             {
                 PlayerPrefs.SetInt("purchasednoads", 1);
                 AdMob.destroyBanner();
@@ -286,8 +286,8 @@ public partial class GameManager : MonoBehaviour {
         }
         storeTransperntBox[9].gameObject.SetActive(true);
 
-        string[] productList = { "unlockallaccessoriesweedboss", "com.vallavex.makeitrainweed.removeads", "autoclickerlifeweedboss", "starterpackweedboss",
-         "bestdealpackweedboss", "ultrabestdealweedbossbf","ultrabestdealweedbossbf" ,"ultradoubledealweedbossbf" };
+        string[] productList = { "unlockallaccessories", "removeads", "autoclickerlife", "starterpack",
+         "bestdealpack", "starterpackweedboss3","ultrabestdealweedbossbf" ,"bestdealpackweedboss3" };
         GoogleIAB.queryInventory(productList);
 
     }
