@@ -508,6 +508,19 @@ public partial class GameManager : MonoBehaviour
 	{
 		farm.SetActive (false);
 	}
+	/// <summary>
+	/// The full farm's "watch ad" button: a watched rewarded ad pays the farm twice over
+	/// (rewardBasedAdRewardedUserEvent).
+	/// </summary>
+	public void watchAnAdFarmClick()
+	{
+		if (Prime31.AdMob.isRewardBasedAdReady()) {
+			Prime31.AdMob.showRewardBasedAd();
+			magicBallVideoFarmbool = true;
+		} else {
+			noAdsPopup.SetActive(true);
+		}
+	}
 	public void increaseFarmClick(){
 		// The farm panel has to be closed first, because OperationsClick does nothing while the
 		// farm panel is still active.

@@ -1124,6 +1124,7 @@ public partial class GameManager : MonoBehaviour
        
         }
         AdMob.requestRewardBasedAd("YOUR_ANDROID_REWARDED_AD_UNIT_ID", "YOUR_IOS_REWARDED_AD_UNIT_ID");
+        AdMob.rewardBasedAdRewardedUserEvent += rewardBasedAdRewardedUserEvent;
 
 
 

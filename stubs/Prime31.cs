@@ -146,8 +146,14 @@ namespace Prime31
         {
             bool ready = isRewardBasedAdReady();
             Console.WriteLine("admob: rewarded ad " + (ready ? "watched" : "failed"));
-            if (ready)
-                UnityEngine.Engine.Later(() => rewardBasedAdRewardedUserEvent?.Invoke("reward", 1f));
+            if (ready && rewardBasedAdRewardedUserEvent != null)
+                UnityEngine.Engine.Later(() =>
+                {
+                    // Only the handlers of objects still in the scene hear it.
+                    foreach (Action<string, float> handler in rewardBasedAdRewardedUserEvent.GetInvocationList())
+                        if (!(handler.Target is UnityEngine.Object o) || !o.destroyed)
+                            handler("reward", 1f);
+                });
         }
     }
 

@@ -115,6 +115,8 @@ namespace UnityEngine
             c.gameObject = this;
             c.name = name;
             components.Add(c);
+            if (!isPrefab && c is MonoBehaviour mb)
+                Engine.Track(mb);
         }
 
         internal GameObject Clone(Transform parent)
