@@ -12,7 +12,7 @@ public partial class GameManager : MonoBehaviour
     void checkforreputation()
     {
         // The student has a shorter ladder than every other character: 0 keeps the price, 1
-        // doubles it, 2 sells it out, and there is no 2.5 step. A count outside 0 to 2 leaves
+        // doubles it, 2 sells it out, and there is no ×5 step. A count outside 0 to 2 leaves
         // reputationPrice0 untouched. GetInt returns 0 for a missing key, so an unset count takes
         // the keep branch.
         if (PlayerPrefs.GetInt("StudentClick") == 2)
@@ -39,8 +39,9 @@ public partial class GameManager : MonoBehaviour
         }
 
         // From here on, each character has four steps: 0 keeps the price, 1 doubles it, 2
-        // multiplies it by 2.5, and 3 stores "-" for sold out. Counts below 0 or above 3 leave the
-        // slot as it is. JunkieClick drives reputationPrice1.
+        // multiplies it by 5 (the purchase path's doubling, then its 2.5 step), and 3 stores "-"
+        // for sold out. Counts below 0 or above 3 leave the slot as it is. JunkieClick drives
+        // reputationPrice1.
         if (PlayerPrefs.GetInt("JunkieClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice1", "-");
@@ -48,14 +49,14 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("JunkieClick") == 2)
         {
             BigInteger junkie = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice1"));
-            // The value is multiplied by 25 before it is divided by 10, so the fraction is only
-            // dropped at the end. Dividing first would turn 7 into 0.
-            BigInteger junkieTimes25 = BigInteger.Multiply(junkie, BigInteger.Parse("25"));
-            // BigInteger.Divide truncates toward zero, so the result is exact only for even
-            // prices. 100 becomes 250, but 7 becomes 175 and then 17, not 17.5.
+            // The value is multiplied by 50 before it is divided by 10, an exact ×5. Dividing
+            // first would turn 7 into 0.
+            BigInteger junkieTimes25 = BigInteger.Multiply(junkie, BigInteger.Parse("50"));
+            // 50 times any integer is a multiple of 10, so nothing is truncated: 100 becomes 500,
+            // and 7 becomes 350 and then 35.
             BigInteger junkieDividedBy10 = BigInteger.Divide(junkieTimes25, BigInteger.Parse("10"));
-            // The truncated value is stored. A later 2.5 step starts from it, so 7 becomes 17 and
-            // then 42, not 43.75.
+            // This is the price that the purchase path (×2, then ×2.5) and
+            // checkforreputationonlyonce give a character bought twice.
             PlayerPrefs.SetString("reputationPrice1", junkieDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("JunkieClick") == 1)
@@ -72,7 +73,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // LocalHippyClick drives reputationPrice2. At count 2, a price of 3 becomes 75 and then 7.
+        // LocalHippyClick drives reputationPrice2. At count 2, a price of 3 becomes 150 and then
+        // 15.
         if (PlayerPrefs.GetInt("LocalHippyClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice2", "-");
@@ -80,7 +82,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("LocalHippyClick") == 2)
         {
             BigInteger localHippy = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice2"));
-            BigInteger localHippyx25 = BigInteger.Multiply(localHippy, BigInteger.Parse("25"));
+            BigInteger localHippyx25 = BigInteger.Multiply(localHippy, BigInteger.Parse("50"));
             BigInteger localHippyDividedBy10 = BigInteger.Divide(localHippyx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice2", localHippyDividedBy10.ToString());
         }
@@ -97,7 +99,7 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // InternClick drives reputationPrice3. At count 2, a price of 9 becomes 225 and then 22.
+        // InternClick drives reputationPrice3. At count 2, a price of 9 becomes 450 and then 45.
         if (PlayerPrefs.GetInt("InternClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice3", "-");
@@ -105,7 +107,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("InternClick") == 2)
         {
             BigInteger intern = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"));
-            BigInteger internx25 = BigInteger.Multiply(intern, BigInteger.Parse("25"));
+            BigInteger internx25 = BigInteger.Multiply(intern, BigInteger.Parse("50"));
             BigInteger internDividedBy10 = BigInteger.Divide(internx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice3", internDividedBy10.ToString());
         }
@@ -121,8 +123,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // RunnerClick drives reputationPrice4. At count 2, a price of 4 becomes 100 and then 10,
-        // with no remainder because 4 is even.
+        // RunnerClick drives reputationPrice4. At count 2, a price of 4 becomes 200 and then 20,
+        // with no remainder.
         if (PlayerPrefs.GetInt("RunnerClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice4", "-");
@@ -130,7 +132,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("RunnerClick") == 2)
         {
             BigInteger runner = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"));
-            BigInteger runnerx25 = BigInteger.Multiply(runner, BigInteger.Parse("25"));
+            BigInteger runnerx25 = BigInteger.Multiply(runner, BigInteger.Parse("50"));
             BigInteger runnerDividedBy10 = BigInteger.Divide(runnerx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice4", runnerDividedBy10.ToString());
         }
@@ -147,7 +149,7 @@ public partial class GameManager : MonoBehaviour
 
 
         // ThrusterClick drives reputationPrice5. A price of 0 stays 0 under both the doubling step
-        // and the 2.5 step, so a zero slot never rises.
+        // and the ×5 step, so a zero slot never rises.
         if (PlayerPrefs.GetInt("ThrusterClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice5", "-");
@@ -155,7 +157,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("ThrusterClick") == 2)
         {
             BigInteger thruster = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5"));
-            BigInteger thrusterx25 = BigInteger.Multiply(thruster, BigInteger.Parse("25"));
+            BigInteger thrusterx25 = BigInteger.Multiply(thruster, BigInteger.Parse("50"));
             BigInteger thrusterDividedBy10 = BigInteger.Divide(thrusterx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice5", thrusterDividedBy10.ToString());
         }
@@ -171,8 +173,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // DeliveryBoyClick drives reputationPrice6. At count 2, a price of 2 becomes 50 and then
-        // 5.
+        // DeliveryBoyClick drives reputationPrice6. At count 2, a price of 2 becomes 100 and then
+        // 10.
         if (PlayerPrefs.GetInt("DeliveryBoyClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice6", "-");
@@ -180,7 +182,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("DeliveryBoyClick") == 2)
         {
             BigInteger deliveryBoy = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice6"));
-            BigInteger deliveryBoyx25 = BigInteger.Multiply(deliveryBoy, BigInteger.Parse("25"));
+            BigInteger deliveryBoyx25 = BigInteger.Multiply(deliveryBoy, BigInteger.Parse("50"));
             BigInteger deliveryBoyDividedBy10 = BigInteger.Divide(deliveryBoyx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice6", deliveryBoyDividedBy10.ToString());
         }
@@ -196,8 +198,7 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // CandymanClick drives reputationPrice7. At count 2, a price of 11 becomes 275 and then
-        // 27.
+        // CandymanClick drives reputationPrice7. At count 2, a price of 11 becomes 550 and then 55.
         if (PlayerPrefs.GetInt("CandymanClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice7", "-");
@@ -205,7 +206,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("CandymanClick") == 2)
         {
             BigInteger candyman = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice7"));
-            BigInteger candymanDividedx25 = BigInteger.Multiply(candyman, BigInteger.Parse("25"));
+            BigInteger candymanDividedx25 = BigInteger.Multiply(candyman, BigInteger.Parse("50"));
             BigInteger candymanDividedBy10 = BigInteger.Divide(candymanDividedx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice7", candymanDividedBy10.ToString());
         }
@@ -221,8 +222,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // PusherClick drives reputationPrice8. At count 2, a price of 1 becomes 25 and then 2, so
-        // the smallest prices gain only 1.
+        // PusherClick drives reputationPrice8. At count 2, a price of 1 becomes 50 and then 5, so
+        // even the smallest prices rise fivefold.
         if (PlayerPrefs.GetInt("PusherClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice8", "-");
@@ -230,7 +231,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("PusherClick") == 2)
         {
             BigInteger pusher = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice8"));
-            BigInteger pusherMultx25 = BigInteger.Multiply(pusher, BigInteger.Parse("25"));
+            BigInteger pusherMultx25 = BigInteger.Multiply(pusher, BigInteger.Parse("50"));
             BigInteger pusherDividedBy10 = BigInteger.Divide(pusherMultx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice8", pusherDividedBy10.ToString());
         }
@@ -247,7 +248,7 @@ public partial class GameManager : MonoBehaviour
 
 
 
-        // BagmanClick drives reputationPrice9. At count 2, a price of 1000 becomes 2500.
+        // BagmanClick drives reputationPrice9. At count 2, a price of 1000 becomes 5000.
         if (PlayerPrefs.GetInt("BagmanClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice9", "-");
@@ -255,7 +256,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("BagmanClick") == 2)
         {
             BigInteger bagman = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
-            BigInteger bagmanx25 = BigInteger.Multiply(bagman, BigInteger.Parse("25"));
+            BigInteger bagmanx25 = BigInteger.Multiply(bagman, BigInteger.Parse("50"));
             BigInteger bagmanDividedBy10 = BigInteger.Divide(bagmanx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice9", bagmanDividedBy10.ToString());
         }
@@ -271,8 +272,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // SchwagDealerClick drives reputationPrice10. At count 2, a price of 13 becomes 325 and
-        // then 32.
+        // SchwagDealerClick drives reputationPrice10. At count 2, a price of 13 becomes 650 and
+        // then 65.
         if (PlayerPrefs.GetInt("SchwagDealerClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice10", "-");
@@ -280,7 +281,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("SchwagDealerClick") == 2)
         {
             BigInteger schwagDealer = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice10"));
-            BigInteger schwagDealerx25 = BigInteger.Multiply(schwagDealer, BigInteger.Parse("25"));
+            BigInteger schwagDealerx25 = BigInteger.Multiply(schwagDealer, BigInteger.Parse("50"));
             BigInteger schwagDealerDividedBy10 = BigInteger.Divide(schwagDealerx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice10", schwagDealerDividedBy10.ToString());
         }
@@ -296,8 +297,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // StreetCornerSalesmanClick drives reputationPrice11. At count 2, a price of 15 becomes
-        // 375 and then 37.
+        // StreetCornerSalesmanClick drives reputationPrice11. At count 2, a price of 15 becomes 750
+        // and then 75.
         if (PlayerPrefs.GetInt("StreetCornerSalesmanClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice11", "-");
@@ -305,7 +306,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("StreetCornerSalesmanClick") == 2)
         {
             BigInteger streetCornerSalesman = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice11"));
-            BigInteger streetCornerSalesmanx25 = BigInteger.Multiply(streetCornerSalesman, BigInteger.Parse("25"));
+            BigInteger streetCornerSalesmanx25 = BigInteger.Multiply(streetCornerSalesman, BigInteger.Parse("50"));
             BigInteger streetCornerSalesmanDividedBy10 = BigInteger.Divide(streetCornerSalesmanx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice11", streetCornerSalesmanDividedBy10.ToString());
         }
@@ -321,7 +322,7 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // EliteSalesmanClick drives reputationPrice12. At count 2, a price of 250 becomes 625.
+        // EliteSalesmanClick drives reputationPrice12. At count 2, a price of 250 becomes 1250.
         if (PlayerPrefs.GetInt("EliteSalesmanClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice12", "-");
@@ -329,7 +330,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("EliteSalesmanClick") == 2)
         {
             BigInteger eliteSalesman = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12"));
-            BigInteger eliteSalesmanx25 = BigInteger.Multiply(eliteSalesman, BigInteger.Parse("25"));
+            BigInteger eliteSalesmanx25 = BigInteger.Multiply(eliteSalesman, BigInteger.Parse("50"));
             BigInteger eliteSalesmanDividedBy10 = BigInteger.Divide(eliteSalesmanx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice12", eliteSalesmanDividedBy10.ToString());
         }
@@ -345,8 +346,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // FriendlyStrangerClick drives reputationPrice13. At count 2, a price of 17 becomes 425
-        // and then 42.
+        // FriendlyStrangerClick drives reputationPrice13. At count 2, a price of 17 becomes 850 and
+        // then 85.
         if (PlayerPrefs.GetInt("FriendlyStrangerClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice13", "-");
@@ -354,7 +355,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("FriendlyStrangerClick") == 2)
         {
             BigInteger friendlyStranger = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
-            BigInteger friendlyStrangerx25 = BigInteger.Multiply(friendlyStranger, BigInteger.Parse("25"));
+            BigInteger friendlyStrangerx25 = BigInteger.Multiply(friendlyStranger, BigInteger.Parse("50"));
             BigInteger friendlyStrangerDividedBy10 = BigInteger.Divide(friendlyStrangerx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice13", friendlyStrangerDividedBy10.ToString());
         }
@@ -372,7 +373,7 @@ public partial class GameManager : MonoBehaviour
 
 
 
-        // SmallTimeGrowerClick drives reputationPrice14. At count 2, a price of 40 becomes 100.
+        // SmallTimeGrowerClick drives reputationPrice14. At count 2, a price of 40 becomes 200.
         if (PlayerPrefs.GetInt("SmallTimeGrowerClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice14", "-");
@@ -380,7 +381,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("SmallTimeGrowerClick") == 2)
         {
             BigInteger smallTimeGrower = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
-            BigInteger smallTimeGrowerx25 = BigInteger.Multiply(smallTimeGrower, BigInteger.Parse("25"));
+            BigInteger smallTimeGrowerx25 = BigInteger.Multiply(smallTimeGrower, BigInteger.Parse("50"));
             BigInteger smallTimeGrowerDividedBy10 = BigInteger.Divide(smallTimeGrowerx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice14", smallTimeGrowerDividedBy10.ToString());
         }
@@ -396,8 +397,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // EliteGrowerClick drives reputationPrice15. At count 2, a price of 19 becomes 475 and
-        // then 47.
+        // EliteGrowerClick drives reputationPrice15. At count 2, a price of 19 becomes 950 and then
+        // 95.
         if (PlayerPrefs.GetInt("EliteGrowerClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice15", "-");
@@ -405,7 +406,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("EliteGrowerClick") == 2)
         {
             BigInteger eliteGrower = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
-            BigInteger eliteGrowerx25 = BigInteger.Multiply(eliteGrower, BigInteger.Parse("25"));
+            BigInteger eliteGrowerx25 = BigInteger.Multiply(eliteGrower, BigInteger.Parse("50"));
             BigInteger eliteGrowerDividedBy10 = BigInteger.Divide(eliteGrowerx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice15", eliteGrowerDividedBy10.ToString());
         }
@@ -430,7 +431,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("HustlerClick") == 2)
         {
             BigInteger hustler = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
-            BigInteger hustlerx25 = BigInteger.Multiply(hustler, BigInteger.Parse("25"));
+            BigInteger hustlerx25 = BigInteger.Multiply(hustler, BigInteger.Parse("50"));
             BigInteger hustlerDividedBy10 = BigInteger.Divide(hustlerx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice16", hustlerDividedBy10.ToString());
         }
@@ -455,7 +456,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("EnterprenurClick") == 2)
         {
             BigInteger enterpreneur = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17"));
-            BigInteger enterpreneurx25 = BigInteger.Multiply(enterpreneur, BigInteger.Parse("25"));
+            BigInteger enterpreneurx25 = BigInteger.Multiply(enterpreneur, BigInteger.Parse("50"));
             BigInteger enterpreneurDividedBy10 = BigInteger.Divide(enterpreneurx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice17", enterpreneurDividedBy10.ToString());
         }
@@ -472,8 +473,8 @@ public partial class GameManager : MonoBehaviour
 
 
 
-        // VeteranClick drives reputationPrice18. At count 2, a price of 21 becomes 525 and then
-        // 52.
+        // VeteranClick drives reputationPrice18. At count 2, a price of 21 becomes 1050 and then
+        // 105.
         if (PlayerPrefs.GetInt("VeteranClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice18", "-");
@@ -481,7 +482,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("VeteranClick") == 2)
         {
             BigInteger veteran = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
-            BigInteger veteranx25 = BigInteger.Multiply(veteran, BigInteger.Parse("25"));
+            BigInteger veteranx25 = BigInteger.Multiply(veteran, BigInteger.Parse("50"));
             BigInteger veteranDividedBy10 = BigInteger.Divide(veteranx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice18", veteranDividedBy10.ToString());
         }
@@ -497,7 +498,7 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // WeedConnoisseurClick drives reputationPrice19. At count 2, a price of 500 becomes 1250.
+        // WeedConnoisseurClick drives reputationPrice19. At count 2, a price of 500 becomes 2500.
         if (PlayerPrefs.GetInt("WeedConnoisseurClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice19", "-");
@@ -505,7 +506,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("WeedConnoisseurClick") == 2)
         {
             BigInteger weedConnoisseur = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice19"));
-            BigInteger weedConnoisseurx25 = BigInteger.Multiply(weedConnoisseur, BigInteger.Parse("25"));
+            BigInteger weedConnoisseurx25 = BigInteger.Multiply(weedConnoisseur, BigInteger.Parse("50"));
             BigInteger weedConnoisseurDividedBy10 = BigInteger.Divide(weedConnoisseurx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice19", weedConnoisseurDividedBy10.ToString());
         }
@@ -522,8 +523,8 @@ public partial class GameManager : MonoBehaviour
 
 
 
-        // HighRollerClick drives reputationPrice20. At count 2, a price of 23 becomes 575 and then
-        // 57.
+        // HighRollerClick drives reputationPrice20. At count 2, a price of 23 becomes 1150 and then
+        // 115.
         if (PlayerPrefs.GetInt("HighRollerClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice20", "-");
@@ -531,7 +532,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("HighRollerClick") == 2)
         {
             BigInteger highRoller = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20"));
-            BigInteger highRollerx25 = BigInteger.Multiply(highRoller, BigInteger.Parse("25"));
+            BigInteger highRollerx25 = BigInteger.Multiply(highRoller, BigInteger.Parse("50"));
             BigInteger highRollerDividedBy10 = BigInteger.Divide(highRollerx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice20", highRollerDividedBy10.ToString());
         }
@@ -556,7 +557,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("ProfessionalClick") == 2)
         {
             BigInteger professional = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21"));
-            BigInteger professionalx25 = BigInteger.Multiply(professional, BigInteger.Parse("25"));
+            BigInteger professionalx25 = BigInteger.Multiply(professional, BigInteger.Parse("50"));
             BigInteger professionalDividedBy10 = BigInteger.Divide(professionalx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice21", professionalDividedBy10.ToString());
         }
@@ -572,8 +573,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // MainstreamSellerClick drives reputationPrice22. At count 2, a price of 25 becomes 625
-        // and then 62.
+        // MainstreamSellerClick drives reputationPrice22. At count 2, a price of 25 becomes 1250
+        // and then 125.
         if (PlayerPrefs.GetInt("MainstreamSellerClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice22", "-");
@@ -581,7 +582,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("MainstreamSellerClick") == 2)
         {
             BigInteger mainstreamSeller = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22"));
-            BigInteger mainstreamSellerx25 = BigInteger.Multiply(mainstreamSeller, BigInteger.Parse("25"));
+            BigInteger mainstreamSellerx25 = BigInteger.Multiply(mainstreamSeller, BigInteger.Parse("50"));
             BigInteger mainstreamSellerDividedBy10 = BigInteger.Divide(mainstreamSellerx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice22", mainstreamSellerDividedBy10.ToString());
         }
@@ -597,7 +598,7 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // DrugTraffickerClick drives reputationPrice23. At count 2, a price of 80 becomes 200.
+        // DrugTraffickerClick drives reputationPrice23. At count 2, a price of 80 becomes 400.
         if (PlayerPrefs.GetInt("DrugTraffickerClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice23", "-");
@@ -605,7 +606,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("DrugTraffickerClick") == 2)
         {
             BigInteger drugTrafficker = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23"));
-            BigInteger drugTraffickerx25 = BigInteger.Multiply(drugTrafficker, BigInteger.Parse("25"));
+            BigInteger drugTraffickerx25 = BigInteger.Multiply(drugTrafficker, BigInteger.Parse("50"));
             BigInteger drugTraffickerDividedBy10 = BigInteger.Divide(drugTraffickerx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice23", drugTraffickerDividedBy10.ToString());
         }
@@ -621,8 +622,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // DopePeddlerClick drives reputationPrice24. At count 2, a price of 27 becomes 675 and
-        // then 67.
+        // DopePeddlerClick drives reputationPrice24. At count 2, a price of 27 becomes 1350 and
+        // then 135.
         if (PlayerPrefs.GetInt("DopePeddlerClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice24", "-");
@@ -630,7 +631,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("DopePeddlerClick") == 2)
         {
             BigInteger dopePeddler = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
-            BigInteger dopePeddlerx25 = BigInteger.Multiply(dopePeddler, BigInteger.Parse("25"));
+            BigInteger dopePeddlerx25 = BigInteger.Multiply(dopePeddler, BigInteger.Parse("50"));
             BigInteger dopePeddlerDividedBy10 = BigInteger.Divide(dopePeddlerx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice24", dopePeddlerDividedBy10.ToString());
         }
@@ -654,7 +655,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("FullTimeSupplierClick") == 2)
         {
             BigInteger fullTimeSupplier = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25"));
-            BigInteger fullTimeSupplierx25 = BigInteger.Multiply(fullTimeSupplier, BigInteger.Parse("25"));
+            BigInteger fullTimeSupplierx25 = BigInteger.Multiply(fullTimeSupplier, BigInteger.Parse("50"));
             BigInteger fullTimeSupplierDividedBy10 = BigInteger.Divide(fullTimeSupplierx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice25", fullTimeSupplierDividedBy10.ToString());
         }
@@ -670,8 +671,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // KingpinClick drives reputationPrice26. At count 2, a price of 29 becomes 725 and then
-        // 72.
+        // KingpinClick drives reputationPrice26. At count 2, a price of 29 becomes 1450 and then
+        // 145.
         if (PlayerPrefs.GetInt("KingpinClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice26", "-");
@@ -679,7 +680,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("KingpinClick") == 2)
         {
             BigInteger kingpin = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice26"));
-            BigInteger kingpinx25 = BigInteger.Multiply(kingpin, BigInteger.Parse("25"));
+            BigInteger kingpinx25 = BigInteger.Multiply(kingpin, BigInteger.Parse("50"));
             BigInteger kingpinDividedBy10 = BigInteger.Divide(kingpinx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice26", kingpinDividedBy10.ToString());
         }
@@ -695,7 +696,7 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // DrugLordClick drives reputationPrice27. At count 2, a price of 1200 becomes 3000.
+        // DrugLordClick drives reputationPrice27. At count 2, a price of 1200 becomes 6000.
         if (PlayerPrefs.GetInt("DrugLordClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice27", "-");
@@ -703,7 +704,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("DrugLordClick") == 2)
         {
             BigInteger drugLord = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"));
-            BigInteger drugLordx25 = BigInteger.Multiply(drugLord, BigInteger.Parse("25"));
+            BigInteger drugLordx25 = BigInteger.Multiply(drugLord, BigInteger.Parse("50"));
             BigInteger drugLordDividedBy10 = BigInteger.Divide(drugLordx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice27", drugLordDividedBy10.ToString());
         }
@@ -719,8 +720,8 @@ public partial class GameManager : MonoBehaviour
         }
 
 
-        // DrugBaronClick drives reputationPrice28, the last of the 29 slots. At count 2, a price
-        // of 31 becomes 775 and then 77.
+        // DrugBaronClick drives reputationPrice28, the last of the 29 slots. At count 2, a price of
+        // 31 becomes 1550 and then 155.
         if (PlayerPrefs.GetInt("DrugBaronClick") == 3)
         {
             PlayerPrefs.SetString("reputationPrice28", "-");
@@ -728,7 +729,7 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("DrugBaronClick") == 2)
         {
             BigInteger drugBaron = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28"));
-            BigInteger drugBaronx25 = BigInteger.Multiply(drugBaron, BigInteger.Parse("25"));
+            BigInteger drugBaronx25 = BigInteger.Multiply(drugBaron, BigInteger.Parse("50"));
             BigInteger drugBaronDividedBy10 = BigInteger.Divide(drugBaronx25, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice28", drugBaronDividedBy10.ToString());
         }

@@ -212,6 +212,8 @@ public partial class GameManager : MonoBehaviour {
 
             
         }
+        // The first dealer starts at level 1, as Start's first-run seed gives it.
+        PlayerPrefs.SetString("reputationLevel0", "1");
 
         // Levels run from 1 to 30 here. There is no index 0 key for these two names.
         for (int i = 1; i < 31; i++)
@@ -272,7 +274,7 @@ public partial class GameManager : MonoBehaviour {
         PlayerPrefs.SetInt("FullTimeSupplierClick", 0);
         PlayerPrefs.SetInt("KingpinClick", 0);
         PlayerPrefs.SetInt("DrugLordClick", 0);
-        PlayerPrefs.SetInt("DrugBaronClickClick", 0);
+        PlayerPrefs.SetInt("DrugBaronClick", 0);
 
         PlayerPrefs.SetString("sysString", "0");
         PlayerPrefs.SetString("totalhrs", "60");
