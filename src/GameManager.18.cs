@@ -420,12 +420,12 @@ public partial class GameManager : MonoBehaviour
 			leaderboardScroll.SetActive (false);
 			leaderboardTabUp.SetActive (false);
 			leaderboardTabDown.SetActive (true);
-			// A sound value of 0 shows the off toggle and 1 shows the on toggle. Any other value
-			// leaves both toggles as they were.
-			if(PlayerPrefs.GetInt("sound")==0){
+			// The key that MusicOn and MusicOff write: 0 (music on) shows the off toggle and 1
+			// shows the on toggle. Any other value leaves both toggles as they were.
+			if(PlayerPrefs.GetInt("music")==0){
 				Soundon.SetActive(false);
 				Soundoff.SetActive(true);
-			}else if(PlayerPrefs.GetInt("sound")==1){
+			}else if(PlayerPrefs.GetInt("music")==1){
 				Soundon.SetActive(true);
 				Soundoff.SetActive(false);
 			}
@@ -441,10 +441,10 @@ public partial class GameManager : MonoBehaviour
 		settingTabDown.SetActive (false);
 		leaderboardTabUp.SetActive (false);
 		leaderboardTabDown.SetActive (true);
-		if(PlayerPrefs.GetInt("sound")==0){
+		if(PlayerPrefs.GetInt("music")==0){
 			Soundon.SetActive(false);
 			Soundoff.SetActive(true);
-		}else if(PlayerPrefs.GetInt("sound")==1){
+		}else if(PlayerPrefs.GetInt("music")==1){
 			Soundon.SetActive(true);
 			Soundoff.SetActive(false);
 		}
@@ -459,10 +459,10 @@ public partial class GameManager : MonoBehaviour
 		settingTabDown.SetActive (true);
 		leaderboardTabUp.SetActive (true);
 		leaderboardTabDown.SetActive (false);
-		if(PlayerPrefs.GetInt("sound")==0){
+		if(PlayerPrefs.GetInt("music")==0){
 			Soundon.SetActive(false);
 			Soundoff.SetActive(true);
-		}else if(PlayerPrefs.GetInt("sound")==1){
+		}else if(PlayerPrefs.GetInt("music")==1){
 			Soundon.SetActive(true);
 			Soundoff.SetActive(false);
 		}
