@@ -99,7 +99,7 @@ public static class Player
         GameObject scene = Child("GameManager", root);
         foreach (Type type in managers)
             scene.AddComponent(type);
-        foreach (Component c in scene.GetComponentsForScene())
+        foreach (Component c in scene.components.ToArray())
             Fill(c, c is GameManager ? "" : c.GetType().Name + ".", false);
         game = scene.GetComponent<GameManager>();
         GameObject packet = game.weedpacket;
@@ -162,25 +162,15 @@ public static class Player
         Component main = type == typeof(GameObject) ? null : go.AddComponent(type);
         if (scripts.TryGetValue(field, out Type[] extra))
             foreach (Type s in extra)
-                if (!Has(go, s))
+                if (!go.components.Any(s.IsInstanceOfType))
                     Fill(go.AddComponent(s), name + ".", prefab);
         return main ?? (object)go;
-    }
-
-    static bool Has(GameObject go, Type type)
-    {
-        return go.GetComponentsForScene().Any(type.IsInstanceOfType);
     }
 
     static UnityEngine.Object Named(UnityEngine.Object o, string name)
     {
         o.name = name;
         return o;
-    }
-
-    static IEnumerable<Component> GetComponentsForScene(this GameObject go)
-    {
-        return typeof(GameObject).GetField("components", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(go) as List<Component>;
     }
 
     /// <summary>Runs one typed command. Returns false when the run ends.</summary>
@@ -233,7 +223,7 @@ public static class Player
     static bool Tap(string handler)
     {
         foreach (GameObject go in Engine.Live())
-            foreach (Component c in go.GetComponentsForScene().ToArray())
+            foreach (Component c in go.components.ToArray())
                 if (c is MonoBehaviour mb && mb.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) != null)
                 {
                     Engine.Guard(() => Engine.Call(mb, handler));
