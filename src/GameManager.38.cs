@@ -51,10 +51,10 @@ public partial class GameManager : MonoBehaviour
             BigInteger junkie = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice1"));
             // The value is multiplied by 50 before it is divided by 10, an exact ×5. Dividing
             // first would turn 7 into 0.
-            BigInteger junkieTimes25 = BigInteger.Multiply(junkie, BigInteger.Parse("50"));
+            BigInteger junkieTimes50 = BigInteger.Multiply(junkie, BigInteger.Parse("50"));
             // 50 times any integer is a multiple of 10, so nothing is truncated: 100 becomes 500,
             // and 7 becomes 350 and then 35.
-            BigInteger junkieDividedBy10 = BigInteger.Divide(junkieTimes25, BigInteger.Parse("10"));
+            BigInteger junkieDividedBy10 = BigInteger.Divide(junkieTimes50, BigInteger.Parse("10"));
             // This is the price that the purchase path (×2, then ×2.5) and
             // checkforreputationonlyonce give a character bought twice.
             PlayerPrefs.SetString("reputationPrice1", junkieDividedBy10.ToString());
@@ -82,8 +82,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("LocalHippyClick") == 2)
         {
             BigInteger localHippy = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice2"));
-            BigInteger localHippyx25 = BigInteger.Multiply(localHippy, BigInteger.Parse("50"));
-            BigInteger localHippyDividedBy10 = BigInteger.Divide(localHippyx25, BigInteger.Parse("10"));
+            BigInteger localHippyx50 = BigInteger.Multiply(localHippy, BigInteger.Parse("50"));
+            BigInteger localHippyDividedBy10 = BigInteger.Divide(localHippyx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice2", localHippyDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("LocalHippyClick") == 1)
@@ -107,8 +107,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("InternClick") == 2)
         {
             BigInteger intern = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"));
-            BigInteger internx25 = BigInteger.Multiply(intern, BigInteger.Parse("50"));
-            BigInteger internDividedBy10 = BigInteger.Divide(internx25, BigInteger.Parse("10"));
+            BigInteger internx50 = BigInteger.Multiply(intern, BigInteger.Parse("50"));
+            BigInteger internDividedBy10 = BigInteger.Divide(internx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice3", internDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("InternClick") == 1)
@@ -132,8 +132,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("RunnerClick") == 2)
         {
             BigInteger runner = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"));
-            BigInteger runnerx25 = BigInteger.Multiply(runner, BigInteger.Parse("50"));
-            BigInteger runnerDividedBy10 = BigInteger.Divide(runnerx25, BigInteger.Parse("10"));
+            BigInteger runnerx50 = BigInteger.Multiply(runner, BigInteger.Parse("50"));
+            BigInteger runnerDividedBy10 = BigInteger.Divide(runnerx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice4", runnerDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("RunnerClick") == 1)
@@ -157,8 +157,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("ThrusterClick") == 2)
         {
             BigInteger thruster = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5"));
-            BigInteger thrusterx25 = BigInteger.Multiply(thruster, BigInteger.Parse("50"));
-            BigInteger thrusterDividedBy10 = BigInteger.Divide(thrusterx25, BigInteger.Parse("10"));
+            BigInteger thrusterx50 = BigInteger.Multiply(thruster, BigInteger.Parse("50"));
+            BigInteger thrusterDividedBy10 = BigInteger.Divide(thrusterx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice5", thrusterDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("ThrusterClick") == 1)
@@ -182,8 +182,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("DeliveryBoyClick") == 2)
         {
             BigInteger deliveryBoy = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice6"));
-            BigInteger deliveryBoyx25 = BigInteger.Multiply(deliveryBoy, BigInteger.Parse("50"));
-            BigInteger deliveryBoyDividedBy10 = BigInteger.Divide(deliveryBoyx25, BigInteger.Parse("10"));
+            BigInteger deliveryBoyx50 = BigInteger.Multiply(deliveryBoy, BigInteger.Parse("50"));
+            BigInteger deliveryBoyDividedBy10 = BigInteger.Divide(deliveryBoyx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice6", deliveryBoyDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("DeliveryBoyClick") == 1)
@@ -206,8 +206,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("CandymanClick") == 2)
         {
             BigInteger candyman = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice7"));
-            BigInteger candymanDividedx25 = BigInteger.Multiply(candyman, BigInteger.Parse("50"));
-            BigInteger candymanDividedBy10 = BigInteger.Divide(candymanDividedx25, BigInteger.Parse("10"));
+            BigInteger candymanDividedx50 = BigInteger.Multiply(candyman, BigInteger.Parse("50"));
+            BigInteger candymanDividedBy10 = BigInteger.Divide(candymanDividedx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice7", candymanDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("CandymanClick") == 1)
@@ -231,8 +231,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("PusherClick") == 2)
         {
             BigInteger pusher = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice8"));
-            BigInteger pusherMultx25 = BigInteger.Multiply(pusher, BigInteger.Parse("50"));
-            BigInteger pusherDividedBy10 = BigInteger.Divide(pusherMultx25, BigInteger.Parse("10"));
+            BigInteger pusherMultx50 = BigInteger.Multiply(pusher, BigInteger.Parse("50"));
+            BigInteger pusherDividedBy10 = BigInteger.Divide(pusherMultx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice8", pusherDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("PusherClick") == 1)
@@ -256,8 +256,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("BagmanClick") == 2)
         {
             BigInteger bagman = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
-            BigInteger bagmanx25 = BigInteger.Multiply(bagman, BigInteger.Parse("50"));
-            BigInteger bagmanDividedBy10 = BigInteger.Divide(bagmanx25, BigInteger.Parse("10"));
+            BigInteger bagmanx50 = BigInteger.Multiply(bagman, BigInteger.Parse("50"));
+            BigInteger bagmanDividedBy10 = BigInteger.Divide(bagmanx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice9", bagmanDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("BagmanClick") == 1)
@@ -281,8 +281,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("SchwagDealerClick") == 2)
         {
             BigInteger schwagDealer = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice10"));
-            BigInteger schwagDealerx25 = BigInteger.Multiply(schwagDealer, BigInteger.Parse("50"));
-            BigInteger schwagDealerDividedBy10 = BigInteger.Divide(schwagDealerx25, BigInteger.Parse("10"));
+            BigInteger schwagDealerx50 = BigInteger.Multiply(schwagDealer, BigInteger.Parse("50"));
+            BigInteger schwagDealerDividedBy10 = BigInteger.Divide(schwagDealerx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice10", schwagDealerDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("SchwagDealerClick") == 1)
@@ -306,8 +306,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("StreetCornerSalesmanClick") == 2)
         {
             BigInteger streetCornerSalesman = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice11"));
-            BigInteger streetCornerSalesmanx25 = BigInteger.Multiply(streetCornerSalesman, BigInteger.Parse("50"));
-            BigInteger streetCornerSalesmanDividedBy10 = BigInteger.Divide(streetCornerSalesmanx25, BigInteger.Parse("10"));
+            BigInteger streetCornerSalesmanx50 = BigInteger.Multiply(streetCornerSalesman, BigInteger.Parse("50"));
+            BigInteger streetCornerSalesmanDividedBy10 = BigInteger.Divide(streetCornerSalesmanx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice11", streetCornerSalesmanDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("StreetCornerSalesmanClick") == 1)
@@ -330,8 +330,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("EliteSalesmanClick") == 2)
         {
             BigInteger eliteSalesman = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12"));
-            BigInteger eliteSalesmanx25 = BigInteger.Multiply(eliteSalesman, BigInteger.Parse("50"));
-            BigInteger eliteSalesmanDividedBy10 = BigInteger.Divide(eliteSalesmanx25, BigInteger.Parse("10"));
+            BigInteger eliteSalesmanx50 = BigInteger.Multiply(eliteSalesman, BigInteger.Parse("50"));
+            BigInteger eliteSalesmanDividedBy10 = BigInteger.Divide(eliteSalesmanx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice12", eliteSalesmanDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("EliteSalesmanClick") == 1)
@@ -355,8 +355,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("FriendlyStrangerClick") == 2)
         {
             BigInteger friendlyStranger = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
-            BigInteger friendlyStrangerx25 = BigInteger.Multiply(friendlyStranger, BigInteger.Parse("50"));
-            BigInteger friendlyStrangerDividedBy10 = BigInteger.Divide(friendlyStrangerx25, BigInteger.Parse("10"));
+            BigInteger friendlyStrangerx50 = BigInteger.Multiply(friendlyStranger, BigInteger.Parse("50"));
+            BigInteger friendlyStrangerDividedBy10 = BigInteger.Divide(friendlyStrangerx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice13", friendlyStrangerDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("FriendlyStrangerClick") == 1)
@@ -381,8 +381,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("SmallTimeGrowerClick") == 2)
         {
             BigInteger smallTimeGrower = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
-            BigInteger smallTimeGrowerx25 = BigInteger.Multiply(smallTimeGrower, BigInteger.Parse("50"));
-            BigInteger smallTimeGrowerDividedBy10 = BigInteger.Divide(smallTimeGrowerx25, BigInteger.Parse("10"));
+            BigInteger smallTimeGrowerx50 = BigInteger.Multiply(smallTimeGrower, BigInteger.Parse("50"));
+            BigInteger smallTimeGrowerDividedBy10 = BigInteger.Divide(smallTimeGrowerx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice14", smallTimeGrowerDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("SmallTimeGrowerClick") == 1)
@@ -406,8 +406,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("EliteGrowerClick") == 2)
         {
             BigInteger eliteGrower = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
-            BigInteger eliteGrowerx25 = BigInteger.Multiply(eliteGrower, BigInteger.Parse("50"));
-            BigInteger eliteGrowerDividedBy10 = BigInteger.Divide(eliteGrowerx25, BigInteger.Parse("10"));
+            BigInteger eliteGrowerx50 = BigInteger.Multiply(eliteGrower, BigInteger.Parse("50"));
+            BigInteger eliteGrowerDividedBy10 = BigInteger.Divide(eliteGrowerx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice15", eliteGrowerDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("EliteGrowerClick") == 1)
@@ -431,8 +431,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("HustlerClick") == 2)
         {
             BigInteger hustler = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
-            BigInteger hustlerx25 = BigInteger.Multiply(hustler, BigInteger.Parse("50"));
-            BigInteger hustlerDividedBy10 = BigInteger.Divide(hustlerx25, BigInteger.Parse("10"));
+            BigInteger hustlerx50 = BigInteger.Multiply(hustler, BigInteger.Parse("50"));
+            BigInteger hustlerDividedBy10 = BigInteger.Divide(hustlerx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice16", hustlerDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("HustlerClick") == 1)
@@ -456,8 +456,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("EnterprenurClick") == 2)
         {
             BigInteger enterpreneur = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17"));
-            BigInteger enterpreneurx25 = BigInteger.Multiply(enterpreneur, BigInteger.Parse("50"));
-            BigInteger enterpreneurDividedBy10 = BigInteger.Divide(enterpreneurx25, BigInteger.Parse("10"));
+            BigInteger enterpreneurx50 = BigInteger.Multiply(enterpreneur, BigInteger.Parse("50"));
+            BigInteger enterpreneurDividedBy10 = BigInteger.Divide(enterpreneurx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice17", enterpreneurDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("EnterprenurClick") == 1)
@@ -482,8 +482,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("VeteranClick") == 2)
         {
             BigInteger veteran = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
-            BigInteger veteranx25 = BigInteger.Multiply(veteran, BigInteger.Parse("50"));
-            BigInteger veteranDividedBy10 = BigInteger.Divide(veteranx25, BigInteger.Parse("10"));
+            BigInteger veteranx50 = BigInteger.Multiply(veteran, BigInteger.Parse("50"));
+            BigInteger veteranDividedBy10 = BigInteger.Divide(veteranx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice18", veteranDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("VeteranClick") == 1)
@@ -506,8 +506,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("WeedConnoisseurClick") == 2)
         {
             BigInteger weedConnoisseur = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice19"));
-            BigInteger weedConnoisseurx25 = BigInteger.Multiply(weedConnoisseur, BigInteger.Parse("50"));
-            BigInteger weedConnoisseurDividedBy10 = BigInteger.Divide(weedConnoisseurx25, BigInteger.Parse("10"));
+            BigInteger weedConnoisseurx50 = BigInteger.Multiply(weedConnoisseur, BigInteger.Parse("50"));
+            BigInteger weedConnoisseurDividedBy10 = BigInteger.Divide(weedConnoisseurx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice19", weedConnoisseurDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("WeedConnoisseurClick") == 1)
@@ -532,8 +532,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("HighRollerClick") == 2)
         {
             BigInteger highRoller = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20"));
-            BigInteger highRollerx25 = BigInteger.Multiply(highRoller, BigInteger.Parse("50"));
-            BigInteger highRollerDividedBy10 = BigInteger.Divide(highRollerx25, BigInteger.Parse("10"));
+            BigInteger highRollerx50 = BigInteger.Multiply(highRoller, BigInteger.Parse("50"));
+            BigInteger highRollerDividedBy10 = BigInteger.Divide(highRollerx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice20", highRollerDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("HighRollerClick") == 1)
@@ -557,8 +557,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("ProfessionalClick") == 2)
         {
             BigInteger professional = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21"));
-            BigInteger professionalx25 = BigInteger.Multiply(professional, BigInteger.Parse("50"));
-            BigInteger professionalDividedBy10 = BigInteger.Divide(professionalx25, BigInteger.Parse("10"));
+            BigInteger professionalx50 = BigInteger.Multiply(professional, BigInteger.Parse("50"));
+            BigInteger professionalDividedBy10 = BigInteger.Divide(professionalx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice21", professionalDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("ProfessionalClick") == 1)
@@ -582,8 +582,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("MainstreamSellerClick") == 2)
         {
             BigInteger mainstreamSeller = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22"));
-            BigInteger mainstreamSellerx25 = BigInteger.Multiply(mainstreamSeller, BigInteger.Parse("50"));
-            BigInteger mainstreamSellerDividedBy10 = BigInteger.Divide(mainstreamSellerx25, BigInteger.Parse("10"));
+            BigInteger mainstreamSellerx50 = BigInteger.Multiply(mainstreamSeller, BigInteger.Parse("50"));
+            BigInteger mainstreamSellerDividedBy10 = BigInteger.Divide(mainstreamSellerx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice22", mainstreamSellerDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("MainstreamSellerClick") == 1)
@@ -606,8 +606,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("DrugTraffickerClick") == 2)
         {
             BigInteger drugTrafficker = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23"));
-            BigInteger drugTraffickerx25 = BigInteger.Multiply(drugTrafficker, BigInteger.Parse("50"));
-            BigInteger drugTraffickerDividedBy10 = BigInteger.Divide(drugTraffickerx25, BigInteger.Parse("10"));
+            BigInteger drugTraffickerx50 = BigInteger.Multiply(drugTrafficker, BigInteger.Parse("50"));
+            BigInteger drugTraffickerDividedBy10 = BigInteger.Divide(drugTraffickerx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice23", drugTraffickerDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("DrugTraffickerClick") == 1)
@@ -631,8 +631,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("DopePeddlerClick") == 2)
         {
             BigInteger dopePeddler = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
-            BigInteger dopePeddlerx25 = BigInteger.Multiply(dopePeddler, BigInteger.Parse("50"));
-            BigInteger dopePeddlerDividedBy10 = BigInteger.Divide(dopePeddlerx25, BigInteger.Parse("10"));
+            BigInteger dopePeddlerx50 = BigInteger.Multiply(dopePeddler, BigInteger.Parse("50"));
+            BigInteger dopePeddlerDividedBy10 = BigInteger.Divide(dopePeddlerx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice24", dopePeddlerDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("DopePeddlerClick") == 1)
@@ -655,8 +655,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("FullTimeSupplierClick") == 2)
         {
             BigInteger fullTimeSupplier = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25"));
-            BigInteger fullTimeSupplierx25 = BigInteger.Multiply(fullTimeSupplier, BigInteger.Parse("50"));
-            BigInteger fullTimeSupplierDividedBy10 = BigInteger.Divide(fullTimeSupplierx25, BigInteger.Parse("10"));
+            BigInteger fullTimeSupplierx50 = BigInteger.Multiply(fullTimeSupplier, BigInteger.Parse("50"));
+            BigInteger fullTimeSupplierDividedBy10 = BigInteger.Divide(fullTimeSupplierx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice25", fullTimeSupplierDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("FullTimeSupplierClick") == 1)
@@ -680,8 +680,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("KingpinClick") == 2)
         {
             BigInteger kingpin = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice26"));
-            BigInteger kingpinx25 = BigInteger.Multiply(kingpin, BigInteger.Parse("50"));
-            BigInteger kingpinDividedBy10 = BigInteger.Divide(kingpinx25, BigInteger.Parse("10"));
+            BigInteger kingpinx50 = BigInteger.Multiply(kingpin, BigInteger.Parse("50"));
+            BigInteger kingpinDividedBy10 = BigInteger.Divide(kingpinx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice26", kingpinDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("KingpinClick") == 1)
@@ -704,8 +704,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("DrugLordClick") == 2)
         {
             BigInteger drugLord = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"));
-            BigInteger drugLordx25 = BigInteger.Multiply(drugLord, BigInteger.Parse("50"));
-            BigInteger drugLordDividedBy10 = BigInteger.Divide(drugLordx25, BigInteger.Parse("10"));
+            BigInteger drugLordx50 = BigInteger.Multiply(drugLord, BigInteger.Parse("50"));
+            BigInteger drugLordDividedBy10 = BigInteger.Divide(drugLordx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice27", drugLordDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("DrugLordClick") == 1)
@@ -729,8 +729,8 @@ public partial class GameManager : MonoBehaviour
         else if (PlayerPrefs.GetInt("DrugBaronClick") == 2)
         {
             BigInteger drugBaron = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28"));
-            BigInteger drugBaronx25 = BigInteger.Multiply(drugBaron, BigInteger.Parse("50"));
-            BigInteger drugBaronDividedBy10 = BigInteger.Divide(drugBaronx25, BigInteger.Parse("10"));
+            BigInteger drugBaronx50 = BigInteger.Multiply(drugBaron, BigInteger.Parse("50"));
+            BigInteger drugBaronDividedBy10 = BigInteger.Divide(drugBaronx50, BigInteger.Parse("10"));
             PlayerPrefs.SetString("reputationPrice28", drugBaronDividedBy10.ToString());
         }
         else if (PlayerPrefs.GetInt("DrugBaronClick") == 1)
