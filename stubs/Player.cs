@@ -92,6 +92,8 @@ public static class Player
     public static void Load()
     {
         Engine.Reset();
+        shown = new Dictionary<GameObject, bool>();
+        texts = new Dictionary<UILabel, string>();
         Engine.BeginLoad();
         root = new GameObject("UI Root").transform;
         // NGUI's root scales the screen's 1280 pixels to 2 world units.
@@ -273,8 +275,6 @@ public static class Player
 
     public static void Main(string[] args)
     {
-        shown = new Dictionary<GameObject, bool>();
-        texts = new Dictionary<UILabel, string>();
         Load();
         string line;
         while ((line = Console.ReadLine()) != null)
