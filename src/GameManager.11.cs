@@ -630,33 +630,11 @@ public partial class GameManager : MonoBehaviour
             {
                 PlayerPrefs.SetInt("magicautoclick", PlayerPrefs.GetInt("magicautoclick") + 1);
             }
-            // AdMob is tried first. Cooldowns and counters are set as soon as the ad is shown
-            // here, not on completion. On the Unity Ads path they are left to HandleShowResult.
+            // AdMob is tried first. Its cooldowns are left to rewardBasedAdRewardedUserEvent, as
+            // on the Unity Ads path they are left to HandleShowResult.
             if (AdMob.isRewardBasedAdReady())
             {
                 AdMob.showRewardBasedAd();
-                // After the eighth view, the 300-unit long cooldown starts and both counters reset
-                // to 0. Earlier views only start the 300-unit short buffer.
-                if (PlayerPrefs.GetInt("magicautoclick") >= 8)
-                {
-                    cdt3.counterValue = 300;
-                    cdt3.activatetimer = true;
-                    PlayerPrefs.SetInt("magicballshow", 1);
-                    PlayerPrefs.SetInt("magicautoclick", 0);
-                    PlayerPrefs.SetInt("magicautoclickonce", 0);
-                    // The start time is stored as DateTime.ToBinary text, which keeps local time
-                    // and Kind, so the elapsed time can be worked out again after a restart.
-                    PlayerPrefs.SetString("sysStringwatchad", DateTime.Now.ToBinary().ToString());
-                    PlayerPrefs.SetInt("watchadtimer", 300);
-                }
-                else
-                {
-                    cdt1.counterValue = 300;
-                    cdt1.activatetimer = true;
-                    PlayerPrefs.SetString("sysStringwatchadbuffer", DateTime.Now.ToBinary().ToString());
-                    PlayerPrefs.SetInt("watchadtimerbuffer", 300);
-                    PlayerPrefs.SetInt("magicballshowadbuffer", 1);
-                }
                 magicballvideobool = true;
             }
             else if (Advertisement.IsReady("magicball"))
@@ -677,6 +655,10 @@ public partial class GameManager : MonoBehaviour
                 storeTransperntBox[10].gameObject.SetActive(true);
             }
         }
+    }
+    public void noAdsPopupClose()
+    {
+        noAdsPopup.SetActive(false);
     }
     /// <summary>
     /// This reverses the two increments made in magicBallVideoClick. It should only be reached

@@ -727,7 +727,7 @@ public partial class GameManager : MonoBehaviour
             var num2 = System.Numerics.BigInteger.Divide(num1, System.Numerics.BigInteger.Parse("100"));
 
             redLabel.text = "Pay Penalty  " + Calculations(num2.ToString());
-            greenLabel.text = "Pay 3 x Wildcard";
+            greenLabel.text = "Pay 4 x Wildcard";
             wildcardLabel.text = "X " + PlayerPrefs.GetInt("wildcards");
             PlayerPrefs.SetInt("trackfbi5", 1);
         }

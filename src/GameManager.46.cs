@@ -37,11 +37,11 @@ public partial class GameManager : MonoBehaviour
                     // formatter is used.
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
-                        gameScoreLabel.text = "₹ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
+                        gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }
                     else
                     {
-                        gameScoreLabel.text = "₹ " + Calculations(PlayerPrefs.GetString("gamescore"));
+                        gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
 
                     PlayerPrefs.SetString("belowPacketLabel", "Pusher");
@@ -151,11 +151,11 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("gamescore", mynumber.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
-                        gameScoreLabel.text = "₹ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
+                        gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }
                     else
                     {
-                        gameScoreLabel.text = "₹ " + Calculations(PlayerPrefs.GetString("gamescore"));
+                        gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
 
                     PlayerPrefs.SetString("belowPacketLabel", "Pusher");
@@ -259,11 +259,11 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("gamescore", mynumber.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
-                        gameScoreLabel.text = "₹ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
+                        gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }
                     else
                     {
-                        gameScoreLabel.text = "₹ " + Calculations(PlayerPrefs.GetString("gamescore"));
+                        gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
 
                     PlayerPrefs.SetString("belowPacketLabel", "Pusher");

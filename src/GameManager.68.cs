@@ -1132,6 +1132,7 @@ public partial class GameManager : MonoBehaviour
 
         var updatespecialofferchecking = PlayerPrefs.GetInt("specialdealoffer") + 1;
         PlayerPrefs.SetInt("specialdealoffer", updatespecialofferchecking);
+        PlayerPrefs.SetInt("reviewgamelaunchoffer", PlayerPrefs.GetInt("reviewgamelaunchoffer") + 1);
 
         // While blackfriday is nonzero, neither branch runs, so specialDealObject keeps whatever
         // state the scene gave it.

@@ -29,6 +29,25 @@ public class AdTests : Play
         Type("noAdsPopupsingleClose");
         Assert.Equal(0, PlayerPrefs.GetInt("magicautoclickonce"));
         Assert.Equal(0, PlayerPrefs.GetInt("magicautoclick"));
+
+        Type("CustomizeClick", "CustomizeVideoClick");
+        Assert.True(game.noAdsPopup.activeSelf);
+        Type("noAdsPopupClose", "CustomizeClose", "StoreClick");
+        Assert.True(game.store.activeSelf);
+    }
+
+    [Fact]
+    public void TheEighthBallAdOnAdMobPaysItsRewardAndStartsTheLongCooldown()
+    {
+        SkipTutorial();
+        Environment.SetEnvironmentVariable("ADS_READY", "admob");
+        PlayerPrefs.SetString("gamescore", "10000");
+        PlayerPrefs.SetInt("magicautoclick", 7);
+        PlayerPrefs.SetInt("magicautoclickonce", 7);
+        Type("MagicBallClick", "magicBallVideoClick", "wait 1");
+        Assert.Equal("14000", PlayerPrefs.GetString("gamescore"));
+        Assert.Equal(0, PlayerPrefs.GetInt("magicautoclick"));
+        Assert.Equal(1, PlayerPrefs.GetInt("magicballshow"));
     }
 
     [Fact]

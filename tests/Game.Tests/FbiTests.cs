@@ -48,4 +48,17 @@ public class FbiTests : Play
         Assert.True(game.fbiRed.activeSelf);
         Assert.Equal(0, PlayerPrefs.GetInt("trackfbi1"));
     }
+
+    [Fact]
+    public void TheWildcardCardTakesAsManyWildcardsAsItsLabelNames()
+    {
+        SkipTutorial();
+        PlayerPrefs.SetInt("trackfbi5", 1);
+        Restart();
+        int named = int.Parse(game.greenLabel.text.Split(' ')[1]);
+        PlayerPrefs.SetInt("wildcards", named);
+        Type("fbicardGreenBtnclick");
+        Assert.True(game.fbiGreen.activeSelf);
+        Assert.Equal(0, PlayerPrefs.GetInt("wildcards"));
+    }
 }

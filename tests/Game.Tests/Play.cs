@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -35,6 +34,23 @@ public abstract class Play : IDisposable
         Assert.Empty(Engine.errors);
     }
 
+    /// <summary>Types the commands and gives what the start printed meanwhile: the screen's changes and the stand-ins' lines.</summary>
+    protected string Printed(params string[] commands)
+    {
+        TextWriter console = Console.Out;
+        StringWriter printed = new StringWriter();
+        Console.SetOut(printed);
+        try
+        {
+            Type(commands);
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        return printed.ToString();
+    }
+
     /// <summary>Plays through the tutorial (three taps on the packet), then empties the score again.</summary>
     protected void SkipTutorial()
     {
@@ -50,16 +66,6 @@ public abstract class Play : IDisposable
     {
         Player.Do("quit");
         Player.Load();
-    }
-
-    protected static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
-    }
-
-    protected static string Text(UILabel label)
-    {
-        return label.text;
     }
 
     public void Dispose()

@@ -43,6 +43,25 @@ public class SettingsTests : Play
     }
 
     [Fact]
+    public void TheLinksOpenTheirPagesAndTheFeedbackFormOpensOnTheFourthStart()
+    {
+        SkipTutorial();
+        string printed = Printed("StoreClick", "MoreGames", "moreGamesoil", "rateUs");
+        Assert.True(game.moreGamesPopup.activeSelf);
+        Assert.Contains("url opened: https://games.example/oil", printed);
+        Assert.Contains("review page opened", printed);
+
+        PlayerPrefs.SetString("levelindicate", "10001");
+        Type("wait 6");
+        Assert.Equal(2, PlayerPrefs.GetInt("gamelevel"));
+        Restart();
+        Restart();
+        Assert.DoesNotContain("https://feedback.example/form", Printed("wait 12"));
+        Restart();
+        Assert.Contains("url opened: https://feedback.example/form", Printed("wait 12"));
+    }
+
+    [Fact]
     public void ShareOpensTheShareSheetAndStartSchedulesTheNotification()
     {
         Assert.Contains(Prime31.EtceteraAndroid.scheduled, n => n.subtitle == "New missions have unlocked!");
