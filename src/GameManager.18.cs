@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Numerics;
-using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
-using Quaternion = UnityEngine.Quaternion;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Numerics;
 using Vector3 = UnityEngine.Vector3;
-using Quaternion = UnityEngine.Quaternion;
 
 using UnityEngine.Advertisements;
 

@@ -1,7 +1,5 @@
 using System.Numerics;
-using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
-using Quaternion = UnityEngine.Quaternion;
 using UnityEngine;
 using Prime31;
 

@@ -8,9 +8,7 @@ using UnityEngine.Advertisements;
 #endif
 using P31RestKit;
 using System.Numerics;
-using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
-using Quaternion = UnityEngine.Quaternion;
 using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.Rendering;
 public partial class GameManager : MonoBehaviour

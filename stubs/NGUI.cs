@@ -30,11 +30,8 @@ public class UIPanel : MonoBehaviour
 
 public class UI2DSpriteAnimation : MonoBehaviour
 {
-    public bool isPlaying { get; private set; }
-
     public void Play()
     {
-        isPlaying = true;
     }
 }
 

@@ -55,7 +55,7 @@ public static class Player
     /// <summary>The objects of the main screen and the places effects spawn into: shown at launch. Other panels and popups start hidden.</summary>
     static readonly HashSet<string> shownAtLaunch = new HashSet<string>
     {
-        "mainPanel", "mainMenu", "bottom", "weedpacket", "bg", "mainaud", "weedbox", "mycamera", "audio",
+        "mainPanel", "mainMenu", "bottom", "weedpacket", "bg", "mainaud", "weedbox",
         "myobjectpos", "myobjectpos1", "myobjectpos5", "myobjectposparentweed", "myobjectposweedbox"
     };
 
@@ -112,7 +112,6 @@ public static class Player
         game.storeScrollView.AddComponent<UIPanel>();
         game.LeaderBoardObjects[60].AddComponent<UICenterOnChild>();
         game.magicballSprite.AddComponent<UI2DSpriteAnimation>();
-        game.mycamera.gameObject.SetActive(true);
         game.ScreenshotFinishedSaving += ShareSheet.Share;
         Snapshot();
         Engine.EndLoad();
@@ -266,10 +265,7 @@ public static class Player
         }
         foreach (GameObject go in shown.Keys)
             if (!now.ContainsKey(go))
-            {
-                texts.Remove(go.GetComponent<UILabel>() ?? new UILabel());
                 Console.WriteLine("destroy " + go.name);
-            }
         shown = now;
     }
 

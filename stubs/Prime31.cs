@@ -162,7 +162,6 @@ namespace Prime31
         public long secondsFromNow;
         public string title;
         public string subtitle;
-        public string tickerText;
         public string extraData;
         public string groupKey;
 
@@ -171,7 +170,6 @@ namespace Prime31
             this.secondsFromNow = secondsFromNow;
             this.title = title;
             this.subtitle = subtitle;
-            this.tickerText = tickerText;
         }
     }
 

@@ -204,11 +204,8 @@ namespace UnityEngine
 
     public static class QualitySettings
     {
-        public static int level { get; private set; }
-
         public static void SetQualityLevel(int index)
         {
-            level = index;
         }
     }
 

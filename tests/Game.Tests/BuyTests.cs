@@ -28,11 +28,10 @@ public class BuyTests : Play
         PlayerPrefs.SetString("gamescore", "1000000000");
         Type("ReputationClick", "StudentClick");
         Assert.Equal("Student", PlayerPrefs.GetString("belowPacketLabel"));
-        Assert.NotEqual("1", PlayerPrefs.GetString("tatalreput"));
+        Assert.Equal("2", PlayerPrefs.GetString("tatalreput"));
         Assert.Equal(0, PlayerPrefs.GetInt("reputationlock1"));
 
-        for (int i = 0; i < 3 && PlayerPrefs.GetInt("reputationlock1") == 0; i++)
-            Type("StudentClick");
+        Type("StudentClick");
         Assert.Equal(1, PlayerPrefs.GetInt("reputationlock1"));
         BigInteger score = BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
         Type("ReputationClose", "touch WeedPacket");

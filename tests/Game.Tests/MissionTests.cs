@@ -53,12 +53,12 @@ public class MissionTests : Play
         ReachLevelTwo("1000");
         Assert.Equal("1500", PlayerPrefs.GetString("missionrewardtext1"));
         Type("missionsClick", "missions1skipbuttonclick");
-        Assert.True(game.store.activeSelf || game.storePopUp.activeSelf);
+        Assert.True(game.storePopUp.activeSelf);
         Assert.Equal(0, PlayerPrefs.GetInt("completedmission1task1"));
         Assert.Equal("1000", PlayerPrefs.GetString("gamescore"));
 
         PlayerPrefs.SetString("gamescore", "1600");
-        Type("StoreClose", "StorePopUPClose", "missionsClick", "missions1skipbuttonclick");
+        Type("StorePopUPClose", "missionsClick", "missions1skipbuttonclick");
         Assert.Equal(1, PlayerPrefs.GetInt("completedmission1task1"));
         Assert.Equal("100", PlayerPrefs.GetString("gamescore"));
     }

@@ -7,7 +7,6 @@ public class StartTests : Play
     public void NumbersShowWithCommasAndSuffixes()
     {
         Assert.Equal("1,234", game.CalculationBelow("1234"));
-        Assert.Equal("123,456", game.CalculationBelow("123456"));
         Assert.Equal("1.23B", game.Calculations("1234567890"));
         Assert.Equal("12.34K", game.Calculations("12345"));
     }

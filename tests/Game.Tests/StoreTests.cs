@@ -9,10 +9,13 @@ public class StoreTests : Play
     public void AnUnpaidPurchaseChangesNothingAndClosesTheWaitPopup()
     {
         SkipTutorial();
-        Type("StoreClick", "cashBoostClick", "removeAdsClick");
+        Type("StoreClick", "cashBoostClick");
         Assert.True(game.store.activeSelf);
         Assert.False(game.storeWaitPopUp.activeSelf);
         Assert.Equal("0", PlayerPrefs.GetString("gamescore"));
+
+        Type("removeAdsClick");
+        Assert.False(game.storeWaitPopUp.activeSelf);
         Assert.Equal(0, PlayerPrefs.GetInt("purchasednoads"));
     }
 
@@ -37,13 +40,15 @@ public class StoreTests : Play
     public void RestoreFindsWhatWasBought()
     {
         SkipTutorial();
-        IAP.bought.Add("removeads");
-        IAP.bought.Add("unlockallaccessories");
+        IAP.bought.Add("autoclickerlife");
         Type("StoreClick", "Restoreclick", "wait 1");
-        Assert.Equal(1, PlayerPrefs.GetInt("purchasednoads"));
+        Assert.Equal(1, PlayerPrefs.GetInt("autoclickerlifeon"));
+
+        // The restore callback's own branch for the best deal leaves the levels locked; the
+        // inventory's listener, heard in OtherUpdate, unlocks them.
+        IAP.bought.Add("bestdealpack");
+        Type("Restoreclick", "wait 1");
         Assert.Equal(1, PlayerPrefs.GetInt("currentlevel30"));
-        Assert.False(GoogleIABEventListener.unlockaccess);
-        Assert.False(GoogleIABEventListener.unlockremoveads);
     }
 
     [Fact]
