@@ -32,11 +32,11 @@ public partial class GameManager : MonoBehaviour
                     // no minus sign is added to the length.
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
-                        gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore").ToString());
+                        gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }
                     else
                     {
-                        gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore").ToString());
+                        gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     PlayerPrefs.SetString("belowPacketLabel", "Dope Peddler");
                     PlayerPrefs.SetString("reputationLevel24", "1");
@@ -169,11 +169,11 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("gamescore", mynumber.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
-                        gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore").ToString());
+                        gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }
                     else
                     {
-                        gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore").ToString());
+                        gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     PlayerPrefs.SetString("belowPacketLabel", "Dope Peddler");
                     PlayerPrefs.SetString("reputationLevel24", "2");
@@ -268,11 +268,11 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("gamescore", mynumber.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
-                        gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore").ToString());
+                        gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }
                     else
                     {
-                        gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore").ToString());
+                        gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     PlayerPrefs.SetString("belowPacketLabel", "Dope Peddler");
                     PlayerPrefs.SetString("reputationLevel24", "3");

@@ -246,7 +246,7 @@ public partial class GameManager : MonoBehaviour
                     // "-" marks the price as spent, and it is shown as is rather than formatted.
                     // Once the counter is 3, no branch parses it again.
                     PlayerPrefs.SetString("reputationPrice15", "-");
-                    reputationPrice[15].text = PlayerPrefs.GetString("reputationPrice15").ToString();
+                    reputationPrice[15].text = PlayerPrefs.GetString("reputationPrice15");
 
                     // "Completed" makes every bonus branch below show only "Completed".
                     PlayerPrefs.SetString("reputationBenifit15", "Completed");

@@ -36,7 +36,7 @@ public partial class GameManager : MonoBehaviour {
 
 					// The deduction is saved before any label update, so the saved cash is already
 					// lowered even if a later label step fails.
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14").ToString());
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
 					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
 
 					// Balances of up to six digits are formatted by CalculationBelow; longer ones
@@ -207,7 +207,7 @@ public partial class GameManager : MonoBehaviour {
 
 					commonCashMission();
 
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14").ToString());
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
 					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
@@ -316,7 +316,7 @@ public partial class GameManager : MonoBehaviour {
 
 					commonCashMission();
 
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14").ToString());
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
 					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
 
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {

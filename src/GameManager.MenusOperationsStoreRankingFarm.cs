@@ -482,7 +482,7 @@ public partial class GameManager : MonoBehaviour
 				BigInteger workload = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")),BigInteger.Parse("125"));
 				BigInteger workpersecond = BigInteger.Divide (workload, BigInteger.Parse (PlayerPrefs.GetString ("totalcapacity")));
 				
-				farmindicator.transform.localScale = new Vector3 ((float)int.Parse(workpersecond.ToString()), 1f, 1f);
+				farmindicator.transform.localScale = new Vector3 (int.Parse(workpersecond.ToString()), 1f, 1f);
 
 				// Once the earned value reaches capacity, the bar is pinned full and the stored
 				// earned value is capped at capacity, overwriting the scale set just above. The

@@ -20,7 +20,7 @@ public partial class GameManager : MonoBehaviour
     {
         // The int length is cast to BigInteger. Comparisons against int literals below rely on
         // BigInteger's implicit conversion from int.
-        calculatedvalueBelow = (BigInteger)givenValueBelow.Length;
+        calculatedvalueBelow = givenValueBelow.Length;
 
         // This range guards the fixed indexes used below. Every index from 0 to 3 exists only when
         // the length is at least 4, and the branches read no index above 5.
@@ -59,7 +59,7 @@ public partial class GameManager : MonoBehaviour
         // The whole method keys off this count. For a length n of 4 or more, the suffix position
         // is (n - 1) / 3, counting K as 1. For example, n = 16 gives 5, which is AA, after K, M, B
         // and T.
-        calculatedvalue = (BigInteger)givenValue.Length;
+        calculatedvalue = givenValue.Length;
 
         // Every range below is written with exclusive bounds that meet the next range exactly
         // (3<n<7, 6<n<10, ...). Each length from 4 to 120 falls into exactly one block, so the
