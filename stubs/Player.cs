@@ -19,7 +19,7 @@ using UnityEngine;
 
 public static class Player
 {
-    /// <summary>The lengths that the scene gives the arrays (shared/gaps.md §5).</summary>
+    /// <summary>The lengths that the scene gives the arrays.</summary>
     static readonly Dictionary<string, int> lengths = new Dictionary<string, int>();
 
     static void Lengths(int length, params string[] names)
