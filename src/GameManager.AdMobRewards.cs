@@ -44,14 +44,14 @@ public partial class GameManager : MonoBehaviour
                     // gives 123450 / 100 = 1234 and a new balance of 13579. A balance under 10
                     // gains nothing. BigInteger.Parse throws FormatException if "gamescore" is
                     // unset or not a decimal string.
-                    tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                    tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                    tempmynumber18 = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17);
-                    PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
+                    adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                    adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                    scoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward);
+                    PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
                     // "FBIscore" grows by the same bonus as the balance. It also parses a stored
                     // decimal string and throws if that is empty.
-                    tempmynumber65 = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17);
-                    PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                    fbiScoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward);
+                    PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                     // Strings of up to 6 digits (below 1,000,000) use the short formatter. Longer
                     // ones go through Calculations.
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -64,7 +64,7 @@ public partial class GameManager : MonoBehaviour
                     }
                     watchAdpopup.SetActive(true);
                     // Shows only the bonus amount, not the new balance.
-                    watchAdpopupLabel.text = "you earned =W " + Calculations(tempmynumber17.ToString());
+                    watchAdpopupLabel.text = "you earned =W " + Calculations(adReward.ToString());
                 }
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 2)
@@ -89,12 +89,12 @@ public partial class GameManager : MonoBehaviour
                 }
                 else
                 {
-                    tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                    tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                    tempmynumber18 = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17);
-                    PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                    tempmynumber65 = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17);
-                    PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                    adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                    adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                    scoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward);
+                    PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                    fbiScoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward);
+                    PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -104,7 +104,7 @@ public partial class GameManager : MonoBehaviour
                         gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     watchAdpopup.SetActive(true);
-                    watchAdpopupLabel.text = "you earned =W " + Calculations(tempmynumber17.ToString());
+                    watchAdpopupLabel.text = "you earned =W " + Calculations(adReward.ToString());
                 }
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 3)
@@ -129,12 +129,12 @@ public partial class GameManager : MonoBehaviour
                 }
                 else
                 {
-                    tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                    tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                    tempmynumber18 = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17);
-                    PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                    tempmynumber65 = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17);
-                    PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                    adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                    adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                    scoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward);
+                    PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                    fbiScoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward);
+                    PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -144,7 +144,7 @@ public partial class GameManager : MonoBehaviour
                         gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     watchAdpopup.SetActive(true);
-                    watchAdpopupLabel.text = "you earned =W " + Calculations(tempmynumber17.ToString());
+                    watchAdpopupLabel.text = "you earned =W " + Calculations(adReward.ToString());
                 }
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 4)
@@ -176,12 +176,12 @@ public partial class GameManager : MonoBehaviour
                 }
                 else
                 {
-                    tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                    tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                    tempmynumber18 = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17);
-                    PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                    tempmynumber65 = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17);
-                    PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                    adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                    adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                    scoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward);
+                    PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                    fbiScoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward);
+                    PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -191,18 +191,18 @@ public partial class GameManager : MonoBehaviour
                         gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     watchAdpopup.SetActive(true);
-                    watchAdpopupLabel.text = "you earned =W " + Calculations(tempmynumber17.ToString());
+                    watchAdpopupLabel.text = "you earned =W " + Calculations(adReward.ToString());
                 }
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 5)
             {
                 // 30% of the balance: 1000 gives 300 extra.
-                tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("30"));
-                tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                tempmynumber18 = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17);
-                PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                tempmynumber65 = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17);
-                PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("30"));
+                adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                scoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward);
+                PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                fbiScoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward);
+                PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
                     gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -212,16 +212,16 @@ public partial class GameManager : MonoBehaviour
                     gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                 }
                 watchAdpopup.SetActive(true);
-                watchAdpopupLabel.text = "you earned =W " + Calculations(tempmynumber17.ToString());
+                watchAdpopupLabel.text = "you earned =W " + Calculations(adReward.ToString());
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 6)
             {
-                tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                tempmynumber18 = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17);
-                PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                tempmynumber65 = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17);
-                PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                scoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward);
+                PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                fbiScoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward);
+                PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
                     gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -231,17 +231,17 @@ public partial class GameManager : MonoBehaviour
                     gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                 }
                 watchAdpopup.SetActive(true);
-                watchAdpopupLabel.text = "you earned =W " + Calculations(tempmynumber17.ToString());
+                watchAdpopupLabel.text = "you earned =W " + Calculations(adReward.ToString());
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 7)
             {
                 // 20% of the balance: 1000 gives 200 extra.
-                tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("20"));
-                tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                tempmynumber18 = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17);
-                PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                tempmynumber65 = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17);
-                PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("20"));
+                adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                scoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward);
+                PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                fbiScoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward);
+                PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
                     gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -251,17 +251,17 @@ public partial class GameManager : MonoBehaviour
                     gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                 }
                 watchAdpopup.SetActive(true);
-                watchAdpopupLabel.text = "you earned =W " + Calculations(tempmynumber17.ToString());
+                watchAdpopupLabel.text = "you earned =W " + Calculations(adReward.ToString());
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 8)
             {
                 // 40% of the balance: 1000 gives 400 extra.
-                tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("40"));
-                tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                tempmynumber18 = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17);
-                PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                tempmynumber65 = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17);
-                PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("40"));
+                adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                scoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward);
+                PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                fbiScoreWithAdReward = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward);
+                PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
                     gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -271,7 +271,7 @@ public partial class GameManager : MonoBehaviour
                     gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                 }
                 watchAdpopup.SetActive(true);
-                watchAdpopupLabel.text = "you earned =W " + Calculations(tempmynumber17.ToString());
+                watchAdpopupLabel.text = "you earned =W " + Calculations(adReward.ToString());
             }
             // Once the magic-ball ad count reaches 8, start the 300-second cooldown and zero both
             // the count and the offer selector. The next round then starts from the first offer.

@@ -94,8 +94,8 @@ public partial class GameManager : MonoBehaviour
 
 				// BigInteger keeps the score exact after the price has doubled many times, where a
 				// long would overflow.
-				mynumber= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice0"));
-				PlayerPrefs.SetString("gamescore",mynumber.ToString());
+				scoreAfterPayment= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice0"));
+				PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 				// The score is non-negative here, so six characters means at most 999999. For
 				// example, 999999 goes through CalculationBelow and 1000000 through Calculations.
 				if(PlayerPrefs.GetString("gamescore").Length<=6){
@@ -153,8 +153,8 @@ public partial class GameManager : MonoBehaviour
 		{
 			commonCashMission();
 			
-			mynumber= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice1"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice1"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length<=6){
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}else{
@@ -201,8 +201,8 @@ public partial class GameManager : MonoBehaviour
 		{
 			commonCashMission();
 
-			mynumber= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice2"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice2"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length<=6){
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}else{
@@ -250,8 +250,8 @@ public partial class GameManager : MonoBehaviour
 		{
 			commonCashMission();
 
-			mynumber= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice3"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice3"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length<=6){
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}else{
@@ -295,8 +295,8 @@ public partial class GameManager : MonoBehaviour
 		{
 			commonCashMission();
 
-			mynumber= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice4"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice4"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length<=6){
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}else{
@@ -342,8 +342,8 @@ public partial class GameManager : MonoBehaviour
 		{
 			commonCashMission();
 
-			mynumber= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice5"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice5"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length<=6){
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}else{
@@ -388,8 +388,8 @@ public partial class GameManager : MonoBehaviour
 		{
 			commonCashMission();
 
-			mynumber= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice6"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice6"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length<=6){
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}else{
@@ -434,8 +434,8 @@ public partial class GameManager : MonoBehaviour
 		{
 			commonCashMission();
 
-			mynumber= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice7"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment= BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice7"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length<=6){
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}else{

@@ -23,8 +23,8 @@ public partial class GameManager : MonoBehaviour
 				{
 					// This runs before the price is deducted.
 					commonCashMission();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
-					PlayerPrefs.SetString("gamescore", mynumber.ToString());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
+					PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 					// A balance of up to six characters, at most 999999, uses CalculationBelow.
 					// Longer balances use Calculations.
 					if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -139,8 +139,8 @@ public partial class GameManager : MonoBehaviour
 				if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9")))
 				{
 					commonCashMission();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
-					PlayerPrefs.SetString("gamescore", mynumber.ToString());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
+					PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 					if (PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
 						gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -237,8 +237,8 @@ public partial class GameManager : MonoBehaviour
 				if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9")))
 				{
 					commonCashMission();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
-					PlayerPrefs.SetString("gamescore", mynumber.ToString());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
+					PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 					if (PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
 						gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

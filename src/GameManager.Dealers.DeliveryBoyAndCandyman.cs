@@ -26,9 +26,9 @@ public partial class GameManager : MonoBehaviour
 
 					// Cannot go negative, because the check above guarantees that the score is at
 					// least the price.
-					mynumber = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
+					scoreAfterPayment = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
 					- System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice6"));
-					PlayerPrefs.SetString ("gamescore", mynumber + "");
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment + "");
 
 					// Scores of up to six characters, at most 999999, go through CalculationBelow.
 					// Longer ones go through Calculations.
@@ -108,9 +108,9 @@ public partial class GameManager : MonoBehaviour
 				if (System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice6"))) {
 					commonCashMission ();
 
-					mynumber = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
+					scoreAfterPayment = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
 					- System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice6"));
-					PlayerPrefs.SetString ("gamescore", mynumber + "");
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment + "");
 
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
@@ -182,9 +182,9 @@ public partial class GameManager : MonoBehaviour
 				if (System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice6"))) {
 					commonCashMission ();
 
-					mynumber = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
+					scoreAfterPayment = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
 					- System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice6"));
-					PlayerPrefs.SetString ("gamescore", mynumber + "");
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment + "");
 
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
@@ -320,9 +320,9 @@ public partial class GameManager : MonoBehaviour
 				if (System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7"))) {
 					commonCashMission ();
 
-					mynumber = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
+					scoreAfterPayment = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
 					- System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7"));
-					PlayerPrefs.SetString ("gamescore", mynumber + "");
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment + "");
 
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
@@ -388,9 +388,9 @@ public partial class GameManager : MonoBehaviour
 				if (System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7"))) {
 					commonCashMission ();
 
-					mynumber = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
+					scoreAfterPayment = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
 					- System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7"));
-					PlayerPrefs.SetString ("gamescore", mynumber + "");
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment + "");
 
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
@@ -460,9 +460,9 @@ public partial class GameManager : MonoBehaviour
 				if (System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7"))) {
 					commonCashMission ();
 
-					mynumber = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
+					scoreAfterPayment = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"))
 						- System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7"));
-					PlayerPrefs.SetString ("gamescore", mynumber + "");
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment + "");
 
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));

@@ -25,8 +25,8 @@ public partial class GameManager : MonoBehaviour
                     commonCashMission();
                     // The result can't be negative, because the comparison above has already
                     // passed.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                     // Balances of up to six digits (at most 999999) go through CalculationBelow,
                     // and longer ones through Calculations. The balance is never negative here, so
                     // no minus sign is added to the length.
@@ -165,8 +165,8 @@ public partial class GameManager : MonoBehaviour
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24")))
                 {
                     commonCashMission();
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -264,8 +264,8 @@ public partial class GameManager : MonoBehaviour
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24")))
                 {
                     commonCashMission();
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

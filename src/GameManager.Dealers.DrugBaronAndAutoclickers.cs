@@ -31,9 +31,9 @@ public partial class GameManager : MonoBehaviour
 
                              // The result never goes negative, since the check above guarantees
                              // cash ≥ price.
-                             mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28")); 
+                             scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28")); 
 
-                             PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                             PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                        
                        // The string length picks the formatter. Up to six digits (below 1,000,000)
                        // goes through CalculationBelow; longer values go through Calculations.
@@ -288,9 +288,9 @@ public partial class GameManager : MonoBehaviour
                    if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28")))
                        {
                            commonCashMission();
-                           mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28"));
+                           scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28"));
 
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                        
                        if (PlayerPrefs.GetString("gamescore").Length <= 6)
                        {
@@ -403,9 +403,9 @@ public partial class GameManager : MonoBehaviour
                    if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28")))
                        {
                            commonCashMission();
-                           mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28"));
+                           scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28"));
 
-                           PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                           PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                        
                        if (PlayerPrefs.GetString("gamescore").Length <= 6)
                        {

@@ -28,8 +28,8 @@ public partial class GameManager : MonoBehaviour
                     // Runs before the deduction below, so it sees the balance as it was before
                     // this purchase.
                     commonCashMission();
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"));      //BALANCE
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"));      //BALANCE
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                     // The guard above keeps the balance from going negative, so length counts
                     // digits only. Up to six digits (at most 999999) go through CalculationBelow,
                     // and seven or more through Calculations.
@@ -167,8 +167,8 @@ public partial class GameManager : MonoBehaviour
                     commonCashMission();
                     // Cash is deducted and saved before the new price is computed. The price used
                     // here is the doubled first-stage price.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"));      //BALANCE
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"));      //BALANCE
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -275,8 +275,8 @@ public partial class GameManager : MonoBehaviour
                 {
                     commonCashMission();
                     // Deducts the 2.5-times price set by the second purchase.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"));      //BALANCE
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"));      //BALANCE
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

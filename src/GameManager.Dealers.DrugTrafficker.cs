@@ -28,8 +28,8 @@ public partial class GameManager : MonoBehaviour
 
                     // Cannot go below zero, because the check above compared the same two stored
                     // values.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23"));
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23"));
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
                     // The digit count picks the formatter. 999999 (6 digits) goes to
                     // CalculationBelow, and 1000000 (7 digits) goes to Calculations.
@@ -166,8 +166,8 @@ public partial class GameManager : MonoBehaviour
                 {
                     commonCashMission();
 
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23"));
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23"));
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -274,8 +274,8 @@ public partial class GameManager : MonoBehaviour
                 {
                     commonCashMission();
 
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23"));
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23"));
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

@@ -32,8 +32,8 @@ public partial class GameManager : MonoBehaviour
 
                     // The check above guarantees the result is zero or more, so the saved cash
                     // never goes negative.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                     // Balances of up to six digits are shown through CalculationBelow, and longer
                     // ones through Calculations. For example, "999999" takes the first path and
                     // "1000000" takes the second.
@@ -140,8 +140,8 @@ public partial class GameManager : MonoBehaviour
 
                     commonCashMission();
 
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -228,8 +228,8 @@ public partial class GameManager : MonoBehaviour
 
                     commonCashMission();
 
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

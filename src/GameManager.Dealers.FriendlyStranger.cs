@@ -31,8 +31,8 @@ public partial class GameManager : MonoBehaviour
 						// commonCashMission runs before the cash is taken off, so it still sees
 						// the score from before the purchase.
 						commonCashMission();
-						mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
-						PlayerPrefs.SetString("gamescore",mynumber.ToString());
+						scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
+						PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 
 						// Scores of up to six digits go through CalculationBelow, and longer ones
 						// through Calculations. The length is measured on the saved string, so a
@@ -161,8 +161,8 @@ public partial class GameManager : MonoBehaviour
 					if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13")))
 					{
 						commonCashMission();
-						mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
-						PlayerPrefs.SetString("gamescore",mynumber.ToString());
+						scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
+						PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 						
 						if(PlayerPrefs.GetString("gamescore").Length<=6)
 						{
@@ -261,8 +261,8 @@ public partial class GameManager : MonoBehaviour
 					if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13")))
 					{
 						commonCashMission();
-						mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
-						PlayerPrefs.SetString("gamescore",mynumber.ToString());
+						scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
+						PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 						
 						if(PlayerPrefs.GetString("gamescore").Length<=6)
 						{

@@ -28,8 +28,8 @@ public partial class GameManager : MonoBehaviour
                     // The new balance is written back as a decimal string because PlayerPrefs has
                     // no big-integer type. The earlier >= check keeps the result from going
                     // negative.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25"));//subraction
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25"));//subraction
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
                     // Balances of up to six characters use CalculationBelow, and longer ones use
                     // Calculations. The split is by string length, so it counts digits, not the
@@ -175,8 +175,8 @@ public partial class GameManager : MonoBehaviour
                     // This level repeats the steps of level 1, with a different price rule and
                     // benefit, and without the mission block.
                     commonCashMission();
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25"));//subraction
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25"));//subraction
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -288,8 +288,8 @@ public partial class GameManager : MonoBehaviour
                 {
                     // The final level also closes the tier and opens tier 26 in the same click.
                     commonCashMission();
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25"));//subraction
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25"));//subraction
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {

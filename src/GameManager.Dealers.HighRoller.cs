@@ -29,8 +29,8 @@ public partial class GameManager : MonoBehaviour
 					// Called before the balance is lowered, so it sees the balance as it was
 					// before the purchase.
 					commonCashMission();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20"));
-					PlayerPrefs.SetString("gamescore", mynumber.ToString());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20"));
+					PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 					// The formatter is chosen by how many digits the string has. Up to six digits
 					// (at most 999999) go through CalculationBelow; seven or more go through
 					// Calculations.
@@ -148,8 +148,8 @@ public partial class GameManager : MonoBehaviour
 				if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20")))
 				{
 					commonCashMission();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20"));
-					PlayerPrefs.SetString("gamescore", mynumber.ToString());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20"));
+					PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 					if (PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
 						gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -244,8 +244,8 @@ public partial class GameManager : MonoBehaviour
 				if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20")))
 				{
 					commonCashMission();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20"));
-					PlayerPrefs.SetString("gamescore", mynumber.ToString());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20"));
+					PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 					if (PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
 						gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

@@ -23,8 +23,8 @@ public partial class GameManager : MonoBehaviour {
 				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")))
 				{
 					commonCashMission();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
-					PlayerPrefs.SetString("gamescore",mynumber.ToString());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
+					PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 					// A score of six characters or fewer (up to 999999) uses CalculationBelow.
 					// Longer scores use Calculations.
 					if(PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -169,8 +169,8 @@ public partial class GameManager : MonoBehaviour {
 				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")))
 				{
 					commonCashMission();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
-					PlayerPrefs.SetString("gamescore",mynumber.ToString());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
+					PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 					if(PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
 						gameScoreLabel.text = "=W "+ CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -265,8 +265,8 @@ public partial class GameManager : MonoBehaviour {
 				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")))
 				{
 					commonCashMission();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
-					PlayerPrefs.SetString("gamescore",mynumber.ToString());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
+					PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 					if(PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
 						gameScoreLabel.text = "=W "+ CalculationBelow(PlayerPrefs.GetString("gamescore"));

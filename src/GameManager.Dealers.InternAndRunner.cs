@@ -30,12 +30,12 @@ public partial class GameManager : MonoBehaviour
                     // Runs before the deduction, so anything it reads from "gamescore" still sees
                     // the balance from before this purchase.
                     commonCashMission();
-                    // The check above guarantees the result is zero or more. mynumber is a shared
+                    // The check above guarantees the result is zero or more. scoreAfterPayment is a shared
                     // field that every purchase overwrites.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"));
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"));
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
                     // Length counts the characters of the stored decimal string. 999999 (six
@@ -172,10 +172,10 @@ public partial class GameManager : MonoBehaviour
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3")))
                 {
                     commonCashMission();
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"));
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"));
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -297,10 +297,10 @@ public partial class GameManager : MonoBehaviour
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3")))
                 {
                     commonCashMission();
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"));
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"));
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -521,10 +521,10 @@ public partial class GameManager : MonoBehaviour
                     // Runs before the deduction, as in InternClick, so it still sees the old
                     // balance.
                     commonCashMission();
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"));
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"));
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
                     // Six characters or fewer goes to CalculationBelow, seven or more to
@@ -643,10 +643,10 @@ public partial class GameManager : MonoBehaviour
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4")))
                 {
                     commonCashMission();
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"));
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"));
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -763,10 +763,10 @@ public partial class GameManager : MonoBehaviour
                 {
 
                     commonCashMission();
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"));
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"));
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {

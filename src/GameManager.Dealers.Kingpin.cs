@@ -22,8 +22,8 @@ public void KingpinClick()
 					commonCashMission ();
 					// The check above ensures the balance is at least the price, so the stored
 					// score is never negative.
-					mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice26"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice26"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 					// Scores of up to six digits (999999) go through CalculationBelow, and longer
 					// ones go through Calculations.
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
@@ -124,8 +124,8 @@ public void KingpinClick()
 			} else if (PlayerPrefs.GetInt ("KingpinClick") == 1) {
 				if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice26"))) {
 					commonCashMission ();
-					mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice26"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice26"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 					} else {
@@ -196,8 +196,8 @@ public void KingpinClick()
 		} else if (PlayerPrefs.GetInt ("KingpinClick") == 2) {
 				if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice26"))) {
 					commonCashMission ();
-					mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice26"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice26"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));

@@ -56,9 +56,9 @@ public partial class GameManager : MonoBehaviour
 
                     // The price is read again here instead of being kept from the check. This only
                     // works because nothing between the check and this line changes it.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22"));
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22"));
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
                     // Balances of six digits or fewer go through CalculationBelow and longer ones
                     // through Calculations. The test is on the string length, so a minus sign
@@ -285,9 +285,9 @@ public partial class GameManager : MonoBehaviour
 
                     commonCashMission();
 
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22"));
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22"));
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
 
@@ -478,9 +478,9 @@ public partial class GameManager : MonoBehaviour
 
                     commonCashMission();
 
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22"));
+                    scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22"));
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
 

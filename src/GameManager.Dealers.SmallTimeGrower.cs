@@ -36,8 +36,8 @@ public partial class GameManager : MonoBehaviour {
 
 					// The deduction is saved before any label update, so the saved cash is already
 					// lowered even if a later label step fails.
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 
 					// Balances of up to six digits are formatted by CalculationBelow; longer ones
 					// by Calculations.
@@ -207,8 +207,8 @@ public partial class GameManager : MonoBehaviour {
 
 					commonCashMission();
 
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 					} else {
@@ -316,8 +316,8 @@ public partial class GameManager : MonoBehaviour {
 
 					commonCashMission();
 
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 

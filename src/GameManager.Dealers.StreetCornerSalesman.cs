@@ -19,8 +19,8 @@ public void StreetCornerSalesmanClick()
 					// commonCashMission runs before the deduction, so it sees the score as it
 					// stood before the purchase.
 					commonCashMission ();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice11"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice11"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
                       // Scores of up to six digits are shown with CalculationBelow and longer ones
                       // with Calculations; the length counts a leading minus sign, though the
                       // check above keeps the result at zero or more.
@@ -95,8 +95,8 @@ public void StreetCornerSalesmanClick()
 			} else if (PlayerPrefs.GetInt ("StreetCornerSalesmanClick") == 1) {
 				if ((BigInteger.Parse(PlayerPrefs.GetString ("gamescore"))) >= (BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice11")))) {
 					commonCashMission ();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice11"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice11"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
                      if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
                       gameScoreLabel.text ="=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			          }else {
@@ -158,8 +158,8 @@ public void StreetCornerSalesmanClick()
 			} else if (PlayerPrefs.GetInt ("StreetCornerSalesmanClick") == 2) {
 				if ((BigInteger.Parse(PlayerPrefs.GetString ("gamescore"))) >= (BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice11")))) {
 					commonCashMission ();
-					mynumber = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice11"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice11"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
                       if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
                       gameScoreLabel.text ="=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			          }else {

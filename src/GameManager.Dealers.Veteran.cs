@@ -21,8 +21,8 @@ public partial class GameManager : MonoBehaviour {
 						commonCashMission ();
 						// The check above keeps the result at zero or more. Paying the exact price
 						// leaves "0".
-						mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice18"));
-						PlayerPrefs.SetString ("gamescore", mynumber.ToString());
+						scoreAfterPayment = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice18"));
+						PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString());
 						// A score of up to six digits (at most 999999) is formatted with
 						// CalculationBelow. Longer scores use Calculations.
 						if (PlayerPrefs.GetString("gamescore").Length <= 6) {
@@ -110,8 +110,8 @@ public partial class GameManager : MonoBehaviour {
 				} else if (PlayerPrefs.GetInt("VeteranClick") == 1) {
 					if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice18"))) {
 						commonCashMission ();
-						mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice18"));
-						PlayerPrefs.SetString ("gamescore", mynumber.ToString());
+						scoreAfterPayment = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice18"));
+						PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString());
 						if (PlayerPrefs.GetString("gamescore").Length <= 6) {
 							gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 						} else {
@@ -173,8 +173,8 @@ public partial class GameManager : MonoBehaviour {
 				} else if (PlayerPrefs.GetInt("VeteranClick") == 2) {
 					if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice18"))) {
 						commonCashMission ();
-						mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice18"));
-						PlayerPrefs.SetString ("gamescore", mynumber.ToString());
+						scoreAfterPayment = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice18"));
+						PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString());
 						if (PlayerPrefs.GetString("gamescore").Length <= 6) {
 							gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 						} else {

@@ -24,8 +24,8 @@ public partial class GameManager : MonoBehaviour {
 					// This runs before the deduction, so "gamescore" still holds the balance from
 					// before the purchase.
 					commonCashMission ();
-					mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice19"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice19"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 					// Balances of up to six characters (at most 999999) go through
 					// CalculationBelow; longer ones go through Calculations.
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
@@ -105,8 +105,8 @@ public partial class GameManager : MonoBehaviour {
 				{
 
 					commonCashMission ();
-					mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice19"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice19"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 					} else {
@@ -177,8 +177,8 @@ public partial class GameManager : MonoBehaviour {
 			} else if (PlayerPrefs.GetInt ("WeedConnoisseurClick") == 2) {
 				if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice19"))) {
 					commonCashMission ();
-					mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice19"));
-					PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+					scoreAfterPayment = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice19"));
+					PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 					} else {

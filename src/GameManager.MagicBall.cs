@@ -523,9 +523,9 @@ public partial class GameManager : MonoBehaviour
                     // The cash share is gamescore * percent / 100 in BigInteger, so it rounds
                     // down. For example, a score of 1234 at 10% gives 12340 / 100 = 123. A
                     // gamescore that is missing or not a number makes Parse throw.
-                    tempmynumber12 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 10;
-                    tempmynumber13 = tempmynumber12 / 100;
-                    magicballLabel.text = "Earn =W " + Calculations(tempmynumber13.ToString()) + " for Watching!";
+                    ballScoreTimesPercent = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 10;
+                    ballRewardOffer = ballScoreTimesPercent / 100;
+                    magicballLabel.text = "Earn =W " + Calculations(ballRewardOffer.ToString()) + " for Watching!";
                 }
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 1)
@@ -536,9 +536,9 @@ public partial class GameManager : MonoBehaviour
                 }
                 else
                 {
-                    tempmynumber12 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 10;
-                    tempmynumber13 = tempmynumber12 / 100;
-                    magicballLabel.text = "Earn =W " + Calculations(tempmynumber13.ToString()) + " for Watching!";
+                    ballScoreTimesPercent = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 10;
+                    ballRewardOffer = ballScoreTimesPercent / 100;
+                    magicballLabel.text = "Earn =W " + Calculations(ballRewardOffer.ToString()) + " for Watching!";
                 }
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 2)
@@ -549,9 +549,9 @@ public partial class GameManager : MonoBehaviour
                 }
                 else
                 {
-                    tempmynumber12 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 10;
-                    tempmynumber13 = tempmynumber12 / 100;
-                    magicballLabel.text = "Earn =W " + Calculations(tempmynumber13.ToString()) + " for Watching!";
+                    ballScoreTimesPercent = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 10;
+                    ballRewardOffer = ballScoreTimesPercent / 100;
+                    magicballLabel.text = "Earn =W " + Calculations(ballRewardOffer.ToString()) + " for Watching!";
                 }
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 3)
@@ -562,36 +562,36 @@ public partial class GameManager : MonoBehaviour
                 }
                 else
                 {
-                    tempmynumber12 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 10;
-                    tempmynumber13 = tempmynumber12 / 100;
-                    magicballLabel.text = "Earn =W " + Calculations(tempmynumber13.ToString()) + " for Watching!";
+                    ballScoreTimesPercent = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 10;
+                    ballRewardOffer = ballScoreTimesPercent / 100;
+                    magicballLabel.text = "Earn =W " + Calculations(ballRewardOffer.ToString()) + " for Watching!";
                 }
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 4)
             {
                 // Later slots pay different shares: 30% at slot 4, 10% at 5, 20% at 6 and 40% at
                 // 7. A value above 7 leaves the label unchanged.
-                tempmynumber12 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 30;
-                tempmynumber13 = tempmynumber12 / 100;
-                magicballLabel.text = "Earn =W " + Calculations(tempmynumber13.ToString()) + " for Watching!";
+                ballScoreTimesPercent = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 30;
+                ballRewardOffer = ballScoreTimesPercent / 100;
+                magicballLabel.text = "Earn =W " + Calculations(ballRewardOffer.ToString()) + " for Watching!";
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 5)
             {
-                tempmynumber12 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 10;
-                tempmynumber13 = tempmynumber12 / 100;
-                magicballLabel.text = "Earn =W " + Calculations(tempmynumber13.ToString()) + " for Watching!";
+                ballScoreTimesPercent = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 10;
+                ballRewardOffer = ballScoreTimesPercent / 100;
+                magicballLabel.text = "Earn =W " + Calculations(ballRewardOffer.ToString()) + " for Watching!";
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 6)
             {
-                tempmynumber12 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 20;
-                tempmynumber13 = tempmynumber12 / 100;
-                magicballLabel.text = "Earn =W " + Calculations(tempmynumber13.ToString()) + " for Watching!";
+                ballScoreTimesPercent = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 20;
+                ballRewardOffer = ballScoreTimesPercent / 100;
+                magicballLabel.text = "Earn =W " + Calculations(ballRewardOffer.ToString()) + " for Watching!";
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 7)
             {
-                tempmynumber12 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 40;
-                tempmynumber13 = tempmynumber12 / 100;
-                magicballLabel.text = "Earn =W " + Calculations(tempmynumber13.ToString()) + " for Watching!";
+                ballScoreTimesPercent = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) * 40;
+                ballRewardOffer = ballScoreTimesPercent / 100;
+                magicballLabel.text = "Earn =W " + Calculations(ballRewardOffer.ToString()) + " for Watching!";
             }
             magicballSprite.GetComponent<UI2DSpriteAnimation>().Play();
         }

@@ -42,11 +42,11 @@ public partial class GameManager : MonoBehaviour
 				// The score is parsed again rather than reusing the value from the comparison.
 				// Since the check above passed, the difference is zero or more. For example, a
 				// score of 1500 and a cost of 500 leave 1000, and 500 against 500 leaves 0.
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
 				// The new score is stored as a decimal string so it can grow past any fixed-width
 				// integer. PlayerPrefs holds the change in memory until Unity flushes it, which
 				// happens on PlayerPrefs.Save or on a clean quit.
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				// The formatter is chosen by the digit count of the saved string, not by its
 				// value. "999999" has 6 characters and goes to CalculationBelow, while "1000000"
 				// has 7 and goes to Calculations. A score of "0" has length 1 and also takes the
@@ -114,10 +114,10 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
 
 
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 
 
@@ -173,9 +173,9 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
 
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
@@ -225,8 +225,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
@@ -273,9 +273,9 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
 
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
@@ -322,8 +322,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6)
 				{
@@ -369,8 +369,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6)
 				{
@@ -417,8 +417,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if(PlayerPrefs.GetString ("gamescore").Length <= 6)
 				{
@@ -465,8 +465,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -512,8 +512,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6)
 				{
@@ -559,8 +559,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
@@ -606,8 +606,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
@@ -654,8 +654,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
@@ -702,8 +702,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6)
 				{
@@ -750,8 +750,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
@@ -798,8 +798,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
@@ -845,8 +845,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6)
 				{
@@ -893,8 +893,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
@@ -941,8 +941,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6)
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -988,8 +988,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1035,8 +1035,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1082,8 +1082,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1128,8 +1128,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1174,8 +1174,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1221,8 +1221,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1267,8 +1267,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1314,8 +1314,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1361,8 +1361,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1408,8 +1408,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1455,8 +1455,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1500,8 +1500,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1547,8 +1547,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
@@ -1595,8 +1595,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1642,8 +1642,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1687,8 +1687,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1733,8 +1733,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1782,8 +1782,8 @@ public partial class GameManager : MonoBehaviour
 			if(BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1")))
 			{
 				
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
-				PlayerPrefs.SetString ("gamescore",mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext1"));
+				PlayerPrefs.SetString ("gamescore",scoreAfterPayment.ToString());
 				if (PlayerPrefs.GetString ("gamescore").Length <= 6) 
 				{
 					gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

@@ -28,8 +28,8 @@ public partial class GameManager : MonoBehaviour
             }
             if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext2")))
             {
-                mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext2"));
-                PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext2"));
+                PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
                     gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

@@ -23,14 +23,14 @@ public partial class GameManager : MonoBehaviour
             // >=, so a balance exactly equal to the price is accepted and leaves 0.
             if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
 				// The >= test above guarantees the result is 0 or more. For example, a score of
-				// 1500 and a price of 400 stores 1100. mynumber is a field, not a local, so it
+				// 1500 and a price of 400 stores 1100. scoreAfterPayment is a field, not a local, so it
 				// keeps this value after the method returns. The score is parsed a second time
 				// here rather than reused from the comparison, so both reads must agree.
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
 				// The balance is kept as decimal text because BigInteger has no native PlayerPrefs
 				// setter. PlayerPrefs keeps the value in memory and writes it to disk on
 				// PlayerPrefs.Save or a normal quit, so a crash before then can lose the change.
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -86,8 +86,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 2 branch. It is reached only when mission 1 has its task-3 flag or its mission
         // flag nonzero. The price is the same missionrewardtext3 value.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -125,8 +125,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 3 branch. It is reached only when missions 1 and 2 each have a nonzero task-3 or
         // mission flag.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -162,8 +162,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 4 branch. It is reached only when missions 1 to 3 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -199,8 +199,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 5 branch. It is reached only when missions 1 to 4 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -235,8 +235,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 6 branch. It is reached only when missions 1 to 5 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -271,8 +271,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 7 branch. It is reached only when missions 1 to 6 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -307,8 +307,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 8 branch. It is reached only when missions 1 to 7 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -343,8 +343,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 9 branch. It is reached only when missions 1 to 8 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -379,8 +379,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 10 branch. It is reached only when missions 1 to 9 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -415,8 +415,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 11 branch. It is reached only when missions 1 to 10 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -451,8 +451,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 12 branch. It is reached only when missions 1 to 11 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -487,8 +487,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 13 branch. It is reached only when missions 1 to 12 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -523,8 +523,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 14 branch. It is reached only when missions 1 to 13 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -559,8 +559,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 15 branch. It is reached only when missions 1 to 14 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -595,8 +595,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 16 branch. It is reached only when missions 1 to 15 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -631,8 +631,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 17 branch. It is reached only when missions 1 to 16 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -667,8 +667,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 18 branch. It is reached only when missions 1 to 17 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -703,8 +703,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 19 branch. It is reached only when missions 1 to 18 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -739,8 +739,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 20 branch. It is reached only when missions 1 to 19 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -775,8 +775,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 21 branch. It is reached only when missions 1 to 20 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -811,8 +811,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 22 branch. It is reached only when missions 1 to 21 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -847,8 +847,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 23 branch. It is reached only when missions 1 to 22 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -883,8 +883,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 24 branch. It is reached only when missions 1 to 23 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -919,8 +919,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 25 branch. It is reached only when missions 1 to 24 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -955,8 +955,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 26 branch. It is reached only when missions 1 to 25 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -991,8 +991,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 27 branch. It is reached only when missions 1 to 26 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -1027,8 +1027,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 28 branch. It is reached only when missions 1 to 27 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -1063,8 +1063,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 29 branch. It is reached only when missions 1 to 28 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -1099,8 +1099,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 30 branch. It is reached only when missions 1 to 29 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -1135,8 +1135,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 31 branch. It is reached only when missions 1 to 30 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -1171,8 +1171,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 32 branch. It is reached only when missions 1 to 31 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -1207,8 +1207,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 33 branch. It is reached only when missions 1 to 32 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -1243,8 +1243,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 34 branch. It is reached only when missions 1 to 33 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -1279,8 +1279,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 35 branch. It is reached only when missions 1 to 34 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -1315,8 +1315,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 36 branch. It is reached only when missions 1 to 35 each have one of their two
         // flags set.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 
@@ -1351,8 +1351,8 @@ public partial class GameManager : MonoBehaviour
         // Mission 37 is the last branch. Once mission 37 also has one of its two flags set, clicks
         // only reach commonMissions.
         if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext3"))) {
-				mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
-				PlayerPrefs.SetString("gamescore", mynumber.ToString());
+				scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
+				PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 
 

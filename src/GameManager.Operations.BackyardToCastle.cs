@@ -22,8 +22,8 @@ public partial class GameManager : MonoBehaviour
 			// Runs before the score is reduced, so it still sees the balance from before the
 			// purchase.
 			commonCashMission();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice8"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice8"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			// The label formatter is chosen by digit count. Up to 999999 (six characters) goes
 			// through CalculationBelow, and anything longer goes through Calculations. The score
 			// is never negative here, so the length counts digits only.
@@ -106,8 +106,8 @@ public partial class GameManager : MonoBehaviour
 		if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice9")))
 		{
 			commonCashMission();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice9"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice9"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6)
 			{
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -154,8 +154,8 @@ public partial class GameManager : MonoBehaviour
 		if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice10")))
 		{
 			commonCashMission();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice10"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice10"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6)
 			{
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -202,8 +202,8 @@ public partial class GameManager : MonoBehaviour
 		if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice11")))
 		{
 			commonCashMission();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice11"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice11"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6)
 			{
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -264,8 +264,8 @@ public partial class GameManager : MonoBehaviour
 		if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice12")))
 		{
 			commonCashMission();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice12"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice12"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6)
 			{
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -310,8 +310,8 @@ public partial class GameManager : MonoBehaviour
 		if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice13")))
 		{
 			commonCashMission();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice13"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice13"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6)
 			{
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -356,8 +356,8 @@ public partial class GameManager : MonoBehaviour
 		if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice14")))
 		{
 			commonCashMission();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice14"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice14"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6)
 			{
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -404,8 +404,8 @@ public partial class GameManager : MonoBehaviour
 		if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice15")))
 		{
 			commonCashMission();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice15"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice15"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6)
 			{
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -450,8 +450,8 @@ public partial class GameManager : MonoBehaviour
 		if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice16")))
 		{
 			commonCashMission();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice16"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice16"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6)
 			{
 				gameScoreLabel.text = "=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));

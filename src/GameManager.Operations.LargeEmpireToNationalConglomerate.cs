@@ -17,8 +17,8 @@ public partial class GameManager:MonoBehaviour
 			// commonCashMission runs before the score is reduced, so it sees the balance as it was
 			// before this purchase.
 			commonCashMission ();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("operationsPrice24"));
-			PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("operationsPrice24"));
+			PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 			// Short scores of up to six digits go through CalculationBelow, and longer ones
 			// through Calculations. Zero is "0", one character, so it takes the short path.
 			if (PlayerPrefs.GetString ("gamescore").Length <= 6)
@@ -108,8 +108,8 @@ public partial class GameManager:MonoBehaviour
 		{
 			
 			commonCashMission ();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("operationsPrice25"));
-			PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("operationsPrice25"));
+			PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 			if (PlayerPrefs.GetString ("gamescore").Length <= 6)
 			{
 				gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
@@ -178,8 +178,8 @@ public partial class GameManager:MonoBehaviour
 		{
 			
 			commonCashMission ();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("operationsPrice26"));
-			PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("operationsPrice26"));
+			PlayerPrefs.SetString ("gamescore", scoreAfterPayment.ToString ());
 			if (PlayerPrefs.GetString ("gamescore").Length <= 6)
 			{
 				gameScoreLabel.text = "=W " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));

@@ -24,8 +24,8 @@ public partial class GameManager : MonoBehaviour
             commonCashMission();
             // Never negative, because the check above guarantees score >= price. For example, a
             // score of 500 and a price of 200 leave 300.
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice17"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice17"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             // The score is non-negative here, so Length counts only digits. Scores up to 999999 go
             // through CalculationBelow, and 1000000 and above go through Calculations.
@@ -147,8 +147,8 @@ public partial class GameManager : MonoBehaviour
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice18")))
         {
             commonCashMission();
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice18"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice18"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -225,8 +225,8 @@ public partial class GameManager : MonoBehaviour
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice19")))
         {
             commonCashMission();
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice19"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice19"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -337,8 +337,8 @@ public partial class GameManager : MonoBehaviour
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice20")))
         {
             commonCashMission();
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice20"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice20"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -454,8 +454,8 @@ public partial class GameManager : MonoBehaviour
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice21")))
         {
             commonCashMission();
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice21"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice21"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -566,8 +566,8 @@ public partial class GameManager : MonoBehaviour
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice22")))
         {
             commonCashMission();
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice22"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice22"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -644,8 +644,8 @@ public partial class GameManager : MonoBehaviour
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice23")))
         {
             commonCashMission();
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice23"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("operationsPrice23"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {

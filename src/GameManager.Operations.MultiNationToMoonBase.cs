@@ -15,8 +15,8 @@ if (BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(Playe
             // This runs while "gamescore" still holds the pre-purchase amount, because the
             // deduction comes after it.
             commonCashMission();
-            mynumber=BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice27"));
-            PlayerPrefs.SetString("gamescore",mynumber.ToString());
+            scoreAfterPayment=BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice27"));
+            PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			// Length counts digits of a non-negative score, since the check above rules out a
 			// negative result. So 999999 (6 digits) goes through CalculationBelow, and 1000000
 			// goes through Calculations.
@@ -163,8 +163,8 @@ public void MoonBaseMauiWauiClick(){
 	
 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>=BigInteger.Parse(PlayerPrefs.GetString("operationsPrice28"))){
             commonCashMission();
-            mynumber=BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice28"));
-            PlayerPrefs.SetString("gamescore",mynumber.ToString());
+            scoreAfterPayment=BigInteger.Parse(PlayerPrefs.GetString("gamescore"))-BigInteger.Parse(PlayerPrefs.GetString("operationsPrice28"));
+            PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if((PlayerPrefs.GetString("gamescore").Length)<=6)
 			{ 
 				gameScoreLabel.text="=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

@@ -153,8 +153,8 @@ public partial class GameManager : MonoBehaviour
                 // commonCashMission runs before the deduction, so it still sees the score from
                 // before the purchase.
                 commonCashMission();
-                mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice0"));
-                PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                scoreAfterPayment = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice0"));
+                PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                 // Scores of up to 6 digits are formatted with CalculationBelow and longer ones
                 // with Calculations. A negative score counts its "-" sign toward this length.
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -272,8 +272,8 @@ public partial class GameManager : MonoBehaviour
             if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice0")))
             {
                 commonCashMission();
-                mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice0"));
-                PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                scoreAfterPayment = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice0"));
+                PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
                     gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

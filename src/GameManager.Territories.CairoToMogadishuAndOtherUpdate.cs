@@ -11,8 +11,8 @@ public partial class GameManager : MonoBehaviour
 		{
 			// This runs while gamescore still holds the amount from before the purchase.
 			commonCashMission();
-			mynumber= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice24"));
-			PlayerPrefs.SetString("gamescore", mynumber.ToString());
+			scoreAfterPayment= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice24"));
+			PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
 			// Scores of up to 6 digits (below 1,000,000) go through CalculationBelow. Longer ones
 			// go through Calculations.
@@ -106,8 +106,8 @@ public partial class GameManager : MonoBehaviour
 		if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice25")))
 		{
 			commonCashMission();
-			mynumber= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice25"));
-			PlayerPrefs.SetString("gamescore", mynumber.ToString());
+			scoreAfterPayment= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice25"));
+			PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length<=6)
 			{
 				gameScoreLabel.text="=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -178,8 +178,8 @@ public partial class GameManager : MonoBehaviour
 		if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice26")))
 		{
 			commonCashMission();
-			mynumber= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice26"));
-			PlayerPrefs.SetString("gamescore", mynumber.ToString());
+			scoreAfterPayment= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice26"));
+			PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length<=6)
 			{
 				gameScoreLabel.text="=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -238,8 +238,8 @@ public partial class GameManager : MonoBehaviour
 		if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice27")))
 		{
 			commonCashMission();
-			mynumber= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice27"));
-			PlayerPrefs.SetString("gamescore", mynumber.ToString());
+			scoreAfterPayment= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice27"));
+			PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length<=6)
 			{
 				gameScoreLabel.text="=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -298,8 +298,8 @@ public partial class GameManager : MonoBehaviour
 		if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"))>= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice28")))
 		{
 			commonCashMission();
-			mynumber= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice28"));
-			PlayerPrefs.SetString("gamescore", mynumber.ToString());
+			scoreAfterPayment= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice28"));
+			PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length<=6)
 			{
 				gameScoreLabel.text="=W "+CalculationBelow(PlayerPrefs.GetString("gamescore"));

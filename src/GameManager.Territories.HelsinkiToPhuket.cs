@@ -18,9 +18,9 @@ public partial class GameManager : MonoBehaviour
             commonCashMission();
             // This cannot go negative, because the branch is only reached when gamescore is at
             // least the price.
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice16"));
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice16"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
             // Picks the formatter by digit count. "999999" (6 characters) goes to
             // CalculationBelow, and "1000000" (7 characters) goes to Calculations.
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -105,9 +105,9 @@ public partial class GameManager : MonoBehaviour
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice17")))
         {
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice17"));
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice17"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -177,9 +177,9 @@ public partial class GameManager : MonoBehaviour
         {
 
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice18"));
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice18"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -235,9 +235,9 @@ public partial class GameManager : MonoBehaviour
         {
 
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice19"));
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice19"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -306,9 +306,9 @@ public partial class GameManager : MonoBehaviour
         {
 
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice20"));
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice20"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -376,9 +376,9 @@ public partial class GameManager : MonoBehaviour
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice21")))
         {
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice21"));
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice21"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -444,9 +444,9 @@ public partial class GameManager : MonoBehaviour
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice22")))
         {
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice22"));
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice22"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -512,9 +512,9 @@ public partial class GameManager : MonoBehaviour
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice23")))
         {
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice23"));
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice23"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

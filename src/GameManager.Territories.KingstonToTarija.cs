@@ -21,10 +21,10 @@ public partial class GameManager : MonoBehaviour
             // This runs before the price is deducted, so any gamescore it reads is still the
             // pre-purchase balance.
             commonCashMission();
-            // mynumber is a field, so it still holds the post-purchase balance after this method
+            // scoreAfterPayment is a field, so it still holds the post-purchase balance after this method
             // returns.
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice8"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice8"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             // Balances of up to six digits, so at most 999999, go through CalculationBelow. Longer
             // ones go through Calculations, so 1000000, with seven characters, takes the second
@@ -113,8 +113,8 @@ public partial class GameManager : MonoBehaviour
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice9")))
         {
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice9"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice9"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -175,8 +175,8 @@ public partial class GameManager : MonoBehaviour
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice10")))
         {
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice10"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice10"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -238,8 +238,8 @@ public partial class GameManager : MonoBehaviour
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice11")))
         {
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice11"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice11"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -301,8 +301,8 @@ public partial class GameManager : MonoBehaviour
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice12")))
         {
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice12"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice12"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -365,8 +365,8 @@ public partial class GameManager : MonoBehaviour
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice13")))
         {
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice13"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice13"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -427,8 +427,8 @@ public partial class GameManager : MonoBehaviour
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice14")))
         {
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice14"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice14"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -491,8 +491,8 @@ public partial class GameManager : MonoBehaviour
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice15")))
         {
             commonCashMission();
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice15"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice15"));
+            PlayerPrefs.SetString("gamescore", scoreAfterPayment.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {

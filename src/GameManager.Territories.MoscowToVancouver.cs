@@ -22,10 +22,10 @@ public partial class GameManager : MonoBehaviour {
 
 
 			// Cannot go negative, because of the check above.
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice0"));
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice0"));
 			// The balance is saved first, so both label branches below read the stored string
 			// back.
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			// The balance is never negative here, so Length counts digits only. Up to 999999 goes
 			// to CalculationBelow, and 1000000 or more goes to Calculations.
 			if(PlayerPrefs.GetString("gamescore").Length <= 6){
@@ -135,8 +135,8 @@ public partial class GameManager : MonoBehaviour {
 			commonCashMission();
 
 
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice1"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice1"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6){
 				gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}
@@ -213,8 +213,8 @@ public partial class GameManager : MonoBehaviour {
 			commonCashMission();
 
 
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice2"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice2"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6){
 				gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}
@@ -280,8 +280,8 @@ public partial class GameManager : MonoBehaviour {
 			commonCashMission();
 
 
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice3"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice3"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6){
 				gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}
@@ -330,8 +330,8 @@ public partial class GameManager : MonoBehaviour {
 			commonCashMission();
 
 
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice4"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice4"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6){
 				gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}
@@ -382,8 +382,8 @@ public partial class GameManager : MonoBehaviour {
 
 			commonCashMission();
 
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice5"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice5"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6){
 				gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}
@@ -432,8 +432,8 @@ public partial class GameManager : MonoBehaviour {
 	public void SanFranciscoUSAClick(){
 		if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice6"))){
 			commonCashMission();
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice6"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice6"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6){
 				gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}
@@ -483,8 +483,8 @@ public partial class GameManager : MonoBehaviour {
 
 			commonCashMission();
 
-			mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice7"));
-			PlayerPrefs.SetString("gamescore",mynumber.ToString());
+			scoreAfterPayment = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice7"));
+			PlayerPrefs.SetString("gamescore",scoreAfterPayment.ToString());
 			if(PlayerPrefs.GetString("gamescore").Length <= 6){
 				gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
 			}

@@ -50,15 +50,15 @@ public partial class GameManager : MonoBehaviour{
                         // This is a 10% bonus in whole units, because integer division truncates.
                         // A balance of 1234 gives 12340 / 100 = 123, and the new balance is 1357.
                         // Any balance below 10 gives a bonus of 0.
-                        tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                        tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                        tempmynumber18 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17;
-                        PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
+                        adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                        adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                        scoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward;
+                        PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
                         // FBIscore grows by the same bonus as gamescore, so the two stay in step
                         // for percentage rewards. The doubling branch below changes gamescore
                         // only.
-                        tempmynumber65 = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17;
-                        PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                        fbiScoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward;
+                        PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                         // A balance of up to six digits (at most 999999) is formatted by
                         // CalculationBelow. Anything longer goes through Calculations.
                         if(PlayerPrefs.GetString("gamescore").Length <= 6){
@@ -69,7 +69,7 @@ public partial class GameManager : MonoBehaviour{
                         watchAdpopup.SetActive(true);
                         // The popup shows only the bonus, not the new total. It always goes
                         // through Calculations, whatever the length.
-                        watchAdpopupLabel.text = "you earned =W " + Calculations((tempmynumber17).ToString());
+                        watchAdpopupLabel.text = "you earned =W " + Calculations((adReward).ToString());
                         
                     }
                 }else if(PlayerPrefs.GetInt("magicautoclickonce") == 2){
@@ -94,19 +94,19 @@ public partial class GameManager : MonoBehaviour{
                         PlayerPrefs.SetString("sysStringmagicmoneyterrotriestwohours", System.DateTime.Now.ToBinary().ToString());
                         PlayerPrefs.SetInt("magicterrotriestwohoursmoney",7200);
                     }else{
-                        tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                        tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                        tempmynumber18 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17;
-                        PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                        tempmynumber65 = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17;
-                        PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                        adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                        adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                        scoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward;
+                        PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                        fbiScoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward;
+                        PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                         if(PlayerPrefs.GetString("gamescore").Length <= 6){
                             gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                         }else{
                             gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                         }
                         watchAdpopup.SetActive(true);
-                        watchAdpopupLabel.text = "you earned =W " + Calculations((tempmynumber17).ToString());
+                        watchAdpopupLabel.text = "you earned =W " + Calculations((adReward).ToString());
                     }
                 }else if(PlayerPrefs.GetInt("magicautoclickonce") == 3){
                     // Choice 3 mirrors choice 2 for the per-click boost: a 24 hour timer (cdt7)
@@ -129,19 +129,19 @@ public partial class GameManager : MonoBehaviour{
                         PlayerPrefs.SetInt("magicperclickmoney",86400);
                         PlayerPrefs.SetInt("magicperclicktwohoursmoney",7200);
                     }else{
-                        tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                        tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                        tempmynumber18 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17;
-                        PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                        tempmynumber65 = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17;
-                        PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                        adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                        adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                        scoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward;
+                        PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                        fbiScoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward;
+                        PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                         if(PlayerPrefs.GetString("gamescore").Length <= 6){
                             gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                         }else{
                             gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                         }
                         watchAdpopup.SetActive(true);
-                        watchAdpopupLabel.text = "you earned =W " + Calculations((tempmynumber17).ToString());
+                        watchAdpopupLabel.text = "you earned =W " + Calculations((adReward).ToString());
                     }
                 }else if(PlayerPrefs.GetInt("magicautoclickonce") == 4){
                     // Choice 4 doubles the balance once; for example, 500 becomes 1000. Setting
@@ -165,83 +165,83 @@ public partial class GameManager : MonoBehaviour{
                         PlayerPrefs.SetString("sysStringmagicdoublebalance", System.DateTime.Now.ToBinary().ToString());
                         PlayerPrefs.SetInt("magicdoublebalance",86400);
                     }else{
-                        tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                        tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                        tempmynumber18 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17;
-                        PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                        tempmynumber65 = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17;
-                        PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                        adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                        adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                        scoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward;
+                        PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                        fbiScoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward;
+                        PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                         if(PlayerPrefs.GetString("gamescore").Length <= 6){
                             gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                         }else{
                             gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                         }
                         watchAdpopup.SetActive(true);
-                        watchAdpopupLabel.text = "you earned =W " + Calculations((tempmynumber17).ToString());
+                        watchAdpopupLabel.text = "you earned =W " + Calculations((adReward).ToString());
                     }
                 }else if(PlayerPrefs.GetInt("magicautoclickonce") == 5){
                     // Choice 5 grants a 30% bonus with truncation. A balance of 1234 gives 370,
                     // making the new balance 1604.
-                    tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("30"));
-                    tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                    tempmynumber18 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17;
-                    PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                    tempmynumber65 = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17;
-                    PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                    adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("30"));
+                    adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                    scoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward;
+                    PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                    fbiScoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward;
+                    PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                     if(PlayerPrefs.GetString("gamescore").Length <= 6){
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }else{
                         gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     watchAdpopup.SetActive(true);
-                    watchAdpopupLabel.text = "you earned =W " + Calculations((tempmynumber17).ToString());
+                    watchAdpopupLabel.text = "you earned =W " + Calculations((adReward).ToString());
                 }else if(PlayerPrefs.GetInt("magicautoclickonce") == 6){
                     // Choice 6 grants the same 10% bonus as the fallbacks above.
-                    tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                    tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                    tempmynumber18 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17;
-                    PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                    tempmynumber65 = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17;
-                    PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                    adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                    adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                    scoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward;
+                    PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                    fbiScoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward;
+                    PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                     if(PlayerPrefs.GetString("gamescore").Length <= 6){
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }else{
                         gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     watchAdpopup.SetActive(true);
-                    watchAdpopupLabel.text = "you earned =W " + Calculations((tempmynumber17).ToString());
+                    watchAdpopupLabel.text = "you earned =W " + Calculations((adReward).ToString());
                 }else if(PlayerPrefs.GetInt("magicautoclickonce") == 7){
                     // Choice 7 grants a 20% bonus. A balance of 1234 gives 246, making the new
                     // balance 1480.
-                    tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("20"));
-                    tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                    tempmynumber18 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17;
-                    PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                    tempmynumber65 = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17;
-                    PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                    adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("20"));
+                    adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                    scoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward;
+                    PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                    fbiScoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward;
+                    PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                     if(PlayerPrefs.GetString("gamescore").Length <= 6){
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }else{
                         gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     watchAdpopup.SetActive(true);
-                    watchAdpopupLabel.text = "you earned =W " + Calculations((tempmynumber17).ToString());
+                    watchAdpopupLabel.text = "you earned =W " + Calculations((adReward).ToString());
                 }else if(PlayerPrefs.GetInt("magicautoclickonce") == 8){
                     // Choice 8 grants a 40% bonus. A balance of 1234 gives 493, making the new
                     // balance 1727.
-                    tempmynumber16 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("40"));
-                    tempmynumber17 = BigInteger.Divide(tempmynumber16, BigInteger.Parse("100"));
-                    tempmynumber18 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumber17;
-                    PlayerPrefs.SetString("gamescore", tempmynumber18.ToString());
-                    tempmynumber65 = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumber17;
-                    PlayerPrefs.SetString("FBIscore", tempmynumber65.ToString());
+                    adScoreTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("40"));
+                    adReward = BigInteger.Divide(adScoreTimesPercent, BigInteger.Parse("100"));
+                    scoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + adReward;
+                    PlayerPrefs.SetString("gamescore", scoreWithAdReward.ToString());
+                    fbiScoreWithAdReward = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + adReward;
+                    PlayerPrefs.SetString("FBIscore", fbiScoreWithAdReward.ToString());
                     if(PlayerPrefs.GetString("gamescore").Length <= 6){
                         gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }else{
                         gameScoreLabel.text = "=W " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     watchAdpopup.SetActive(true);
-                    watchAdpopupLabel.text = "you earned =W " + Calculations((tempmynumber17).ToString());
+                    watchAdpopupLabel.text = "you earned =W " + Calculations((adReward).ToString());
                 }
 
                 // magicautoclick counts rewards taken in this round. At 8 or more, the round

@@ -196,7 +196,7 @@ public partial class GameManager : MonoBehaviour
     /// The main money amount. It is a BigInteger because late-game values such as "=W1AF" go far
     /// beyond the range of long.
     /// </summary>
-    private BigInteger mynumber;
+    private BigInteger scoreAfterPayment;
     private int tapCount;
     private int gamescore;
     private int timer;
@@ -479,14 +479,14 @@ public partial class GameManager : MonoBehaviour
     BigInteger doublefarmproductioncapacity;
     BigInteger doublefarmproductionearnedvalue;
 
-    BigInteger tempindicatevalue;
-    BigInteger tempindicatevalue1;
-    BigInteger tempmynumber12;
-    BigInteger tempmynumber13;
-    BigInteger tempmynumber16;
-    BigInteger tempmynumber17;
-    BigInteger tempmynumber18;
-    BigInteger tempmynumber65;
+    BigInteger levelProgressScaled;
+    BigInteger levelBarWidth;
+    BigInteger ballScoreTimesPercent;
+    BigInteger ballRewardOffer;
+    BigInteger adScoreTimesPercent;
+    BigInteger adReward;
+    BigInteger scoreWithAdReward;
+    BigInteger fbiScoreWithAdReward;
     BigInteger tempmynumber23;
     BigInteger collectFarmmynumber3;
     BigInteger tempmynumber71;
