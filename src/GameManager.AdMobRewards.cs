@@ -545,16 +545,16 @@ public partial class GameManager : MonoBehaviour
             {
                 // Percentage is a whole number read as an int, so 20 means 20%. Integer division
                 // truncates, so 199 earned at 1% gives 1.
-                tempmynumber23 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue1").ToString()));
-                collectFarmmynumber3 = BigInteger.Divide(tempmynumber23, BigInteger.Parse("100"));
+                farmEarnedTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue1").ToString()));
+                farmBonus = BigInteger.Divide(farmEarnedTimesPercent, BigInteger.Parse("100"));
             }
 
             // Farm payout counts "earnedvalue" twice plus the percentage bonus. With earnedvalue
             // 500 and bongPercentageValue1 20: 500 + 100 + 500 = 1100 is added to the balance.
-            tempmynumber71 = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + collectFarmmynumber3 + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")));
-            PlayerPrefs.SetString("gamescore", tempmynumber71.ToString());
-            tempmynumber72 = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + collectFarmmynumber3 + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")));
-            PlayerPrefs.SetString("FBIscore", tempmynumber72.ToString());
+            scoreWithDoubledFarm = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + farmBonus + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")));
+            PlayerPrefs.SetString("gamescore", scoreWithDoubledFarm.ToString());
+            fbiScoreWithDoubledFarm = (BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + farmBonus + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")));
+            PlayerPrefs.SetString("FBIscore", fbiScoreWithDoubledFarm.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "=W " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -565,8 +565,8 @@ public partial class GameManager : MonoBehaviour
             }
             // "levelindicate" grows by the same farm payout. The level recalculation that follows
             // reads the updated value.
-            tempindicate = (BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + collectFarmmynumber3 + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")));
-            PlayerPrefs.SetString("levelindicate", tempindicate.ToString());
+            levelProgressWithFarm = (BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + farmBonus + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")));
+            PlayerPrefs.SetString("levelindicate", levelProgressWithFarm.ToString());
             commonlevelCalucation();
             levelCalucation();
             // Restarting the farm timer from zero and saving the current time starts the next
@@ -575,14 +575,14 @@ public partial class GameManager : MonoBehaviour
             PlayerPrefs.SetString("sysString", System.DateTime.Now.ToBinary().ToString());
             // Must be computed before "earnedvalue" is reset on the next lines, or the popup would
             // report only the bonus part.
-            tempmynumber73 = (BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + collectFarmmynumber3 + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")));
+            doubledFarmPayout = (BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + farmBonus + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")));
             PlayerPrefs.SetInt("farmtime", 0);
             // Clearing the collected farm earnings stops the same amount being paid out again on a
             // later collect.
             PlayerPrefs.SetString("earnedvalue", "0");
             commonlabeloperationvalues();
             watchAdpopup.SetActive(true);
-            watchAdpopupLabel.text = "you earned =W " + Calculations(tempmynumber73.ToString());
+            watchAdpopupLabel.text = "you earned =W " + Calculations(doubledFarmPayout.ToString());
             adBufferTimer = 0;
             magicBallVideoFarmbool = false;
         }

@@ -17,21 +17,21 @@ public partial class GameManager : MonoBehaviour {
             // The bonus is earnings times the whole-number percentage, divided by 100 in the next
             // step, so fractions are truncated. With 250 earned and a 12 percent bonus: 250 * 12 =
             // 3000, and 3000 / 100 = 30.
-            tempmynumber23 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue1").ToString()));
+            farmEarnedTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue1").ToString()));
             // BigInteger.Divide truncates toward zero, so a bonus below one whole unit adds
             // nothing. For example, 5 earned at 10 percent gives 50 / 100 = 0.
-            collectFarmmynumber3 = BigInteger.Divide(tempmynumber23, BigInteger.Parse("100"));
+            farmBonus = BigInteger.Divide(farmEarnedTimesPercent, BigInteger.Parse("100"));
         }
         // The score is kept as a decimal string in PlayerPrefs because it can grow past the range
         // of any built-in integer type. BigInteger.Parse throws if the stored string is empty or
         // not a number, so every key read here must already hold digits.
-        tempmynumber22 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + collectFarmmynumber3;
-        PlayerPrefs.SetString("gamescore", tempmynumber22.ToString());
+        scoreWithFarm = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + farmBonus;
+        PlayerPrefs.SetString("gamescore", scoreWithFarm.ToString());
 
         // The same amount goes into a second running total, kept apart from "gamescore". Both
         // totals must receive identical increments or they drift apart.
-        tempmynumber66 = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + collectFarmmynumber3;
-        PlayerPrefs.SetString("FBIscore", tempmynumber66.ToString());
+        fbiScoreWithFarm = BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + farmBonus;
+        PlayerPrefs.SetString("FBIscore", fbiScoreWithFarm.ToString());
         // Up to six digits the score is formatted by CalculationBelow, and longer strings by
         // Calculations. The test counts characters, so a leading minus sign would count as a
         // digit.
@@ -47,8 +47,8 @@ public partial class GameManager : MonoBehaviour {
        }
         // The level progress total grows by the same earnings plus bonus as the score. It must be
         // written before the level calculations below read it.
-        tempindicate = BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + collectFarmmynumber3;
-        PlayerPrefs.SetString("levelindicate", tempindicate.ToString());
+        levelProgressWithFarm = BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + farmBonus;
+        PlayerPrefs.SetString("levelindicate", levelProgressWithFarm.ToString());
        // The two level calculations run after "levelindicate" is saved, so they see the new total.
        commonlevelCalucation();
        levelCalucation();

@@ -487,14 +487,14 @@ public partial class GameManager : MonoBehaviour
     BigInteger adReward;
     BigInteger scoreWithAdReward;
     BigInteger fbiScoreWithAdReward;
-    BigInteger tempmynumber23;
-    BigInteger collectFarmmynumber3;
-    BigInteger tempmynumber71;
-    BigInteger tempmynumber72;
-    BigInteger tempindicate;
-    BigInteger tempmynumber73;
-    BigInteger tempmynumber22;
-    BigInteger tempmynumber66;
+    BigInteger farmEarnedTimesPercent;
+    BigInteger farmBonus;
+    BigInteger scoreWithDoubledFarm;
+    BigInteger fbiScoreWithDoubledFarm;
+    BigInteger levelProgressWithFarm;
+    BigInteger doubledFarmPayout;
+    BigInteger scoreWithFarm;
+    BigInteger fbiScoreWithFarm;
     BigInteger calculatedvalueBelow;
 
     BigInteger calculatedvalue;
